@@ -1,4 +1,3 @@
-using AForge.Video.DirectShow;
 using System;
 using System.Data;
 using System.Data.OleDb;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Management;
 using System.Data.SqlServerCe;
 
@@ -11,17 +9,12 @@ namespace w_panel_opr
 {
     public partial class Form2 : Form
     {
-        public byte[] bytes;
-        public string tps;
         public string conString;
         private Timer timer1;
         private Timer timer11;
-        private TextBox textBox40;
         private TextBox rchmesaj;
         private TextBox textBox63;
         private TextBox textBox61;
-        private Label label75;
-        public DataGridView dataGridView28;
         private LinkLabel linkLabel1;
         private Timer timer24;
         private Label label110;
@@ -34,20 +27,8 @@ namespace w_panel_opr
         private Button button49;
         private Label label115;
         private Label label116;
-        private PictureBox pictureBox74;
-        private PictureBox pictureBox75;
         private Label label117;
-        private PictureBox pictureBox76;
-        private PictureBox pictureBox77;
-        private PictureBox pictureBox78;
-        private PictureBox pictureBox79;
         private Label label118;
-        private PictureBox pictureBox80;
-        private PictureBox pictureBox81;
-        private PictureBox pictureBox82;
-        private PictureBox pictureBox83;
-        private PictureBox pictureBox84;
-        private PictureBox pictureBox85;
         private Button button50;
         private Button button51;
         private Button button52;
@@ -56,20 +37,13 @@ namespace w_panel_opr
         private Button button55;
         private Button button56;
         private Button button57;
-        public byte[] ethtx9;
         public int tools;
-        public int nbag;
         public int tusaktif;
-        public int port;
-        private TcpClient[] tcpClient;
-        string lang4;
         string lang8;
         string lang9;
         string lang17;
         string lang18;
         string lang31;
-        string lang32;
-        string lang33;
         string lang51;
         string lang52;
         string lang68;

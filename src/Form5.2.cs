@@ -1,11 +1,8 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Drawing;
 using System.IO.Ports;
-using KeyboardEvent;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 using System.Security.Cryptography;

@@ -1,14 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using AForge.Video;
 using Microsoft.Win32;
 using System.Management;
 using System.Drawing.Imaging;
 using System.Globalization; 
 namespace w_panel_opr
 {
-    public class Form7 : System.Windows.Forms.Form
+    public partial class Form7 : System.Windows.Forms.Form
     {
         public Form2 form2;
         public string conString;

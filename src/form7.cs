@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 
 namespace w_panel_opr

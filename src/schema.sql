@@ -1,0 +1,14 @@
+CREATE TABLE kullanici (kullanici NVARCHAR(50) PRIMARY KEY, sifre NVARCHAR(50), tarih DATETIME, sistemler NVARCHAR(20), aciklama NVARCHAR(100));
+CREATE TABLE kartlar (kartno BIGINT PRIMARY KEY, ad NVARCHAR(50), soyad NVARCHAR(50), tarih1 DATETIME, tarih2 DATETIME, kart_grup INT, saat_ucret FLOAT, kart BIGINT, hesap FLOAT, giris_tarih DATETIME, kapasite_kont INT, bolum NVARCHAR(50), kod NVARCHAR(50));
+CREATE TABLE kart_ekler (kartno BIGINT PRIMARY KEY, ana_kartno BIGINT, ad NVARCHAR(50), soyad NVARCHAR(50), kod NVARCHAR(50));
+CREATE TABLE kart_hareket (kartno BIGINT, tarih DATETIME, term_id INT, reader_id INT, ad NVARCHAR(50), soyad NVARCHAR(50), sicil NVARCHAR(50), bolum NVARCHAR(50), kart_grup INT, reader_tanim NVARCHAR(50), term_tanim NVARCHAR(50), saat_ucret FLOAT, gir_cik INT, para FLOAT, kontor INT, gecis_tip INT, PRIMARY KEY (kartno, tarih, term_id, reader_id));
+CREATE TABLE ziyaretci (kartno BIGINT, ad NVARCHAR(50), soyad NVARCHAR(50), giris_tarih DATETIME, cikis_tarih DATETIME, sicil NVARCHAR(50), firma NVARCHAR(50), telefon NVARCHAR(50), kisi_sayisi INT, personel NVARCHAR(50), kullanici NVARCHAR(50));
+CREATE TABLE ziyaretci_hareket (kartno BIGINT, tarih DATETIME, term_id INT, reader_id INT, ad NVARCHAR(50), soyad NVARCHAR(50), reader_tanim NVARCHAR(50), term_tanim NVARCHAR(50), PRIMARY KEY (kartno, tarih, term_id, reader_id));
+CREATE TABLE terminal (term_id INT PRIMARY KEY, tanim NVARCHAR(50), tur INT);
+CREATE TABLE reader (r_termid INT, r_id INT, tanim NVARCHAR(50), fonk INT, PRIMARY KEY (r_termid, r_id));
+CREATE TABLE kapi (kapi INT PRIMARY KEY, giris_id INT, giris_rd INT, cikis_id INT, cikis_rd INT, tanim NVARCHAR(50));
+CREATE TABLE ipler (id_no INT PRIMARY KEY, ip_no NVARCHAR(50), tur NVARCHAR(50), port INT, tanim NVARCHAR(50), kapi_sayisi INT);
+CREATE TABLE grup_okuyucu (kart_grup INT, okuyucu_grup INT, as1_id INT, as2_id INT, as3_id INT, as4_id INT, as1 NVARCHAR(24), as2 NVARCHAR(24), as3 NVARCHAR(24), as4 NVARCHAR(24), PRIMARY KEY (kart_grup, okuyucu_grup));
+CREATE TABLE kapi_ac (tarih DATETIME, panel_id INT, okuyucu_id INT, okuyucu_adi NVARCHAR(50), kullanici NVARCHAR(50));
+CREATE TABLE kapi_kilit (tarih DATETIME, panel_id INT, okuyucu_id INT, okuyucu_adi NVARCHAR(50), kullanici NVARCHAR(50));
+INSERT INTO kullanici (kullanici, sifre, tarih, sistemler, aciklama) VALUES ('admin', 'admin', '2026-01-01 00:00:00', '11111111111111111111', ' ');
