@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlServerCe;
+using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -111,6 +112,50 @@ namespace w_panel_opr
             lang188 = "dakika";
             kullanici_oku();
             ipleri_oku();
+        }
+
+        /// <summary>
+        /// Shows one screen and marks its menu button, as buttonkullanici_Click does.
+        /// </summary>
+        void panel_goster(Panel panel, Button button)
+        {
+            foreach (Panel p in new Panel[] { panelilk, paneltanitim, panelkullanici, panelonline, panelkart, panelziyaretci, paneldataindir, panelrapor })
+            {
+                p.Visible = p == panel;
+            }
+            foreach (Button b in new Button[] { buttononline, buttonkartlar, buttonislem, buttonrapor, buttondataindir, buttontanitim, buttonkullanici, buttonayar, buttonziyaretci })
+            {
+                b.ForeColor = b == button ? SystemColors.Window : SystemColors.WindowText;
+            }
+            panelinfo.Visible = true;
+            progressBar1.Visible = true;
+            rchmesaj.Visible = true;
+            picboxinfo.Visible = true;
+        }
+
+        private void buttononline_Click(object sender, EventArgs e)
+        {
+            panel_goster(panelonline, buttononline);
+        }
+
+        private void buttonkartlar_Click(object sender, EventArgs e)
+        {
+            panel_goster(panelkart, buttonkartlar);
+        }
+
+        private void buttonziyaretci_Click(object sender, EventArgs e)
+        {
+            panel_goster(panelziyaretci, buttonziyaretci);
+        }
+
+        private void buttondataindir_Click(object sender, EventArgs e)
+        {
+            panel_goster(paneldataindir, buttondataindir);
+        }
+
+        private void buttonrapor_Click(object sender, EventArgs e)
+        {
+            panel_goster(panelrapor, buttonrapor);
         }
 
         /// <summary>
