@@ -366,10 +366,10 @@ namespace w_panel_opr
                     
                      try
                      {
-                         // The date is parsed with the exact "dd-MM-yyyy  HH:mm:ss" pattern, which
-                         // has two spaces and so is 20 characters. A line that fails to parse is
-                         // skipped quietly.
-                         tarih = Convert.ToDateTime(DateTime.ParseExact(gc.Substring(0, 20), "dd-MM-yyyy  HH:mm:ss", culture));
+                         // The date is parsed with the exact "MM-dd-yyyy  HH:mm:ss" pattern, the
+                         // month-first order the lines are written in, which has two spaces and so
+                         // is 20 characters. A line that fails to parse is skipped quietly.
+                         tarih = Convert.ToDateTime(DateTime.ParseExact(gc.Substring(0, 20), "MM-dd-yyyy  HH:mm:ss", culture));
                      }
                      catch
                      {
