@@ -156,6 +156,7 @@ namespace w_panel_opr
         private void buttonrapor_Click(object sender, EventArgs e)
         {
             panel_goster(panelrapor, buttonrapor);
+            rapor_filtre_oku();
         }
 
         /// <summary>

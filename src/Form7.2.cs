@@ -306,6 +306,8 @@ namespace w_panel_opr
                 }
 
                 int temp_for_k = 0;
+                // The terminal loop above also set g_kapi, which is the door clause's switch.
+                g_kapi = 0;
 
                 // Each kapi row yields two (terminal, reader) pairs, the entry side and then the
                 // exit side, so the 50 slots hold at most 25 kapi rows.
