@@ -396,12 +396,13 @@ namespace w_panel_opr
             else if (e.KeyChar == 0x2d) { }
             else if (e.KeyChar == 0x0d)
             {
-                // The entry must be exactly 11 characters before it is parsed. This return skips
-                // the reset at the end, so tusaktif stays at 1 and the next key event is
+                // The entry must be exactly 11 characters before it is parsed. Each early return
+                // clears tusaktif first, so the next key event or work mode click is not
                 // swallowed.
                 if (textBox13.Text.Length != 11)
                 {
                     MessageBox.Show(lang334);
+                    tusaktif = 0;
                     return;
                 }
                 string str2 = textBox13.Text;
@@ -427,6 +428,7 @@ namespace w_panel_opr
                     timer1.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
+                    tusaktif = 0;
                     return;
                 }
                 ethtx9[6] = 0;
@@ -473,6 +475,7 @@ namespace w_panel_opr
                 if (textBox14.Text.Length != 11)
                 {
                     MessageBox.Show(lang334);
+                    tusaktif = 0;
                     return;
                 }
                 string str2 = textBox14.Text;
@@ -489,6 +492,7 @@ namespace w_panel_opr
                     timer1.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
+                    tusaktif = 0;
                     return;
                 }
                 ethtx9[6] = 0;
@@ -536,6 +540,7 @@ namespace w_panel_opr
                 if (textBox15.Text.Length != 11)
                 {
                     MessageBox.Show(lang334);
+                    tusaktif = 0;
                     return;
                 }
                 string str2 = textBox15.Text;
@@ -552,6 +557,7 @@ namespace w_panel_opr
                     timer1.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
+                    tusaktif = 0;
                     return;
                 }
                 ethtx9[6] = 0;
@@ -599,6 +605,7 @@ namespace w_panel_opr
                 if (textBox16.Text.Length != 11)
                 {
                     MessageBox.Show(lang334);
+                    tusaktif = 0;
                     return;
                 }
                 string str2 = textBox16.Text;
@@ -615,6 +622,7 @@ namespace w_panel_opr
                     timer1.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
+                    tusaktif = 0;
                     return;
                 }
                 ethtx9[6] = 0;
@@ -662,6 +670,7 @@ namespace w_panel_opr
                 if (textBox17.Text.Length != 11)
                 {
                     MessageBox.Show(lang334);
+                    tusaktif = 0;
                     return;
                 }
                 string str2 = textBox17.Text;
@@ -678,6 +687,7 @@ namespace w_panel_opr
                     timer1.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
+                    tusaktif = 0;
                     return;
                 }
                 ethtx9[6] = 0;

@@ -701,6 +701,7 @@ namespace w_panel_opr
                     UdpState uState = (UdpState)(ar.AsyncState);
                     string msg = System.Text.Encoding.ASCII.GetString(uState.UDPClient.EndReceive(ar, ref uState.EP));
                     msg = uState.EP.Address.ToString() + "\n" + msg.Replace("\r\n", "\n");
+                    listView2.Invoke(new AddTolstDiscoveredDevices(this.AddDiscoveryEntry1111), msg);
                 }
                 catch (Exception)
                 {

@@ -6,7 +6,8 @@ using System.Runtime.CompilerServices;
 namespace w_panel_opr.Properties
 {
     /// <summary>
-    /// The user settings: the database file (relative to the program's folder) and the language.
+    /// The user settings: the database file (relative to the program's folder), the language, and
+    /// the broadcast address and UDP port that Form5's panel discovery asks.
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
@@ -31,6 +32,22 @@ namespace w_panel_opr.Properties
         {
             get { return (string)this["dil"]; }
             set { this["dil"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("127.0.0.1")]
+        public string yayin_adres
+        {
+            get { return (string)this["yayin_adres"]; }
+            set { this["yayin_adres"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("9748")]
+        public int udp_port
+        {
+            get { return (int)this["udp_port"]; }
+            set { this["udp_port"] = value; }
         }
     }
 }

@@ -10,7 +10,8 @@
 // It prints "panel listening on ip:port" once it accepts connections. Every TCP reply is 516
 // bytes padded with spaces; byte 0 '1' is success, '0' failure (also for a wrong byte sum or end
 // marker). Requests are the frames of the program's no(): 9 bytes [cmd, a1..a6, sum, 9],
-// 128 bytes [26, ..., sum, 255] and 511 bytes [136, ..., sum, 255].
+// 128 bytes [26, ..., sum, 255] and 511 bytes [136, ..., sum, 255]. Command 4, which the program
+// does not send, reads back the work mode, the time windows and the reader blocks.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -213,8 +214,22 @@ namespace PanelStub
                 case 26:
                     Array.Copy(f, 1, readerBlocks, 0, readerBlocks.Length);
                     return Reply('1');
+                case 4:
+                    return Settings();
             }
             return Reply('0');
+        }
+
+        // 4: not a command of the program; it reads back what 3, 17 and 26 stored: '1', the work
+        // mode in byte 1, the five windows (start hour, minute, end hour, minute) in bytes 2-21 and
+        // the reader blocks (bytes 1-125 of the 26 frame) in bytes 22-146.
+        byte[] Settings()
+        {
+            byte[] r = Reply('1');
+            r[1] = workMode;
+            Buffer.BlockCopy(windows, 0, r, 2, windows.Length);
+            Array.Copy(readerBlocks, 0, r, 22, readerBlocks.Length);
+            return r;
         }
 
         // Card number, low byte first, from four bytes at f[at].
