@@ -141,6 +141,7 @@ namespace w_panel_opr
         private void buttonkartlar_Click(object sender, EventArgs e)
         {
             panel_goster(panelkart, buttonkartlar);
+            kartlar_oku();
         }
 
         private void buttonziyaretci_Click(object sender, EventArgs e)
