@@ -86,7 +86,8 @@ namespace tests
                 Assert.NotNull(Sorgu("SELECT okuyucu_adi FROM kapi_ac WHERE okuyucu_id=5"));
                 Cagir(form2, "acik_oku");
                 Assert.True(Gorunur(form2, "pictureBox24"));
-                Assert.True(Gorunur(form2, "pictureBox85") || Gorunur(form2, "pictureBox75") || Gorunur(form2, "pictureBox77"));
+                Assert.True(Gorunur(form2, "pictureBox77"));
+                Assert.False(Gorunur(form2, "pictureBox75"));
                 Tikla(form2, "button44");
                 Assert.Equal("TÜM KAPILARI AÇ", Al<Button>(form2, "button44").Text);
                 Sakla(form2, "pictureBox24");

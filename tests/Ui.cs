@@ -18,7 +18,6 @@ namespace tests
     {
         const BindingFlags Hepsi = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         public readonly List<string> Mesajlar = new List<string>();
-        public DialogResult Cevap = DialogResult.OK;
         public string Veritabani;
 
         public Ui()
@@ -81,7 +80,7 @@ namespace tests
         }
 
         /// <summary>
-        /// Runs the action while a timer answers every message box with Cevap and keeps its text.
+        /// Runs the action while a timer answers every message box with OK and keeps its text.
         /// </summary>
         public void Yanitla(Action action)
         {
@@ -93,7 +92,7 @@ namespace tests
                 {
                     if (f.GetType().Name != "MessageBoxForm") continue;
                     Mesajlar.Add(Convert.ToString(f.GetType().GetField("msgbox_text", Hepsi).GetValue(f)));
-                    f.DialogResult = Cevap;
+                    f.DialogResult = DialogResult.OK;
                     f.Close();
                 }
             };
