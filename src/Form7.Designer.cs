@@ -75,7 +75,6 @@ namespace w_panel_opr
             // dataGridView14
             //
             this.dataGridView14.Name = "dataGridView14";
-            this.dataGridView14.Location = new System.Drawing.Point(6, 84);
             this.dataGridView14.Size = new System.Drawing.Size(880, 440);
             this.dataGridView14.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView14_0", HeaderText = "AD" });
             this.dataGridView14.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView14_1", HeaderText = "SOYAD" });
@@ -92,7 +91,6 @@ namespace w_panel_opr
             // dataGridView15
             //
             this.dataGridView15.Name = "dataGridView15";
-            this.dataGridView15.Location = new System.Drawing.Point(6, 530);
             this.dataGridView15.Size = new System.Drawing.Size(880, 440);
             this.dataGridView15.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView15_0", HeaderText = "TARİH" });
             this.dataGridView15.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView15_1", HeaderText = "AD-SOYAD" });
@@ -109,7 +107,6 @@ namespace w_panel_opr
             // dataGridView17
             //
             this.dataGridView17.Name = "dataGridView17";
-            this.dataGridView17.Location = new System.Drawing.Point(6, 976);
             this.dataGridView17.Size = new System.Drawing.Size(880, 440);
             this.dataGridView17.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView17_0", HeaderText = "AD-SOYAD" });
             this.dataGridView17.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView17_1", HeaderText = "KART" });
@@ -126,7 +123,6 @@ namespace w_panel_opr
             // dataGridView19
             //
             this.dataGridView19.Name = "dataGridView19";
-            this.dataGridView19.Location = new System.Drawing.Point(6, 1422);
             this.dataGridView19.Size = new System.Drawing.Size(880, 440);
             this.dataGridView19.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView19_0", HeaderText = "AD-SOYAD" });
             this.dataGridView19.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView19_1", HeaderText = "KART" });
@@ -144,7 +140,6 @@ namespace w_panel_opr
             // dataGridView20
             //
             this.dataGridView20.Name = "dataGridView20";
-            this.dataGridView20.Location = new System.Drawing.Point(6, 1868);
             this.dataGridView20.Size = new System.Drawing.Size(880, 440);
             this.dataGridView20.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView20_0", HeaderText = "BÖLÜM" });
             this.dataGridView20.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView20_1", HeaderText = "GEÇİŞ" });
@@ -157,7 +152,6 @@ namespace w_panel_opr
             // dataGridView21
             //
             this.dataGridView21.Name = "dataGridView21";
-            this.dataGridView21.Location = new System.Drawing.Point(6, 2314);
             this.dataGridView21.Size = new System.Drawing.Size(880, 440);
             this.dataGridView21.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView21_0", HeaderText = "KART" });
             this.dataGridView21.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView21_1", HeaderText = "AD-SOYAD" });
@@ -171,7 +165,6 @@ namespace w_panel_opr
             // dataGridView22
             //
             this.dataGridView22.Name = "dataGridView22";
-            this.dataGridView22.Location = new System.Drawing.Point(6, 2760);
             this.dataGridView22.Size = new System.Drawing.Size(880, 440);
             this.dataGridView22.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView22_0", HeaderText = "GEÇİŞ GRUBU" });
             this.dataGridView22.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView22_1", HeaderText = "GEÇİŞ" });
@@ -184,7 +177,6 @@ namespace w_panel_opr
             // dataGridView23
             //
             this.dataGridView23.Name = "dataGridView23";
-            this.dataGridView23.Location = new System.Drawing.Point(6, 3206);
             this.dataGridView23.Size = new System.Drawing.Size(880, 440);
             this.dataGridView23.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView23_0", HeaderText = "TARİH" });
             this.dataGridView23.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView23_1", HeaderText = "KART" });
@@ -203,7 +195,6 @@ namespace w_panel_opr
             // dataGridView1
             //
             this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Location = new System.Drawing.Point(6, 3652);
             this.dataGridView1.Size = new System.Drawing.Size(880, 440);
             this.dataGridView1.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView1_0", HeaderText = "GİRİŞ TARİHİ" });
             this.dataGridView1.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView1_1", HeaderText = "ÇIKIŞ TARİHİ" });
@@ -224,7 +215,6 @@ namespace w_panel_opr
             // dataGridView2
             //
             this.dataGridView2.Name = "dataGridView2";
-            this.dataGridView2.Location = new System.Drawing.Point(6, 4098);
             this.dataGridView2.Size = new System.Drawing.Size(880, 440);
             this.dataGridView2.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView2_0", HeaderText = "TARİH" });
             this.dataGridView2.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView2_1", HeaderText = "PANEL ID" });
@@ -240,7 +230,6 @@ namespace w_panel_opr
             // dataGridView3
             //
             this.dataGridView3.Name = "dataGridView3";
-            this.dataGridView3.Location = new System.Drawing.Point(6, 4544);
             this.dataGridView3.Size = new System.Drawing.Size(880, 440);
             this.dataGridView3.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView3_0", HeaderText = "TARİH" });
             this.dataGridView3.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView3_1", HeaderText = "AD" });
@@ -256,7 +245,6 @@ namespace w_panel_opr
             // dataGridView4
             //
             this.dataGridView4.Name = "dataGridView4";
-            this.dataGridView4.Location = new System.Drawing.Point(6, 4990);
             this.dataGridView4.Size = new System.Drawing.Size(880, 440);
             this.dataGridView4.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView4_0", HeaderText = "TARİH" });
             this.dataGridView4.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView4_1", HeaderText = "AD" });
@@ -273,7 +261,6 @@ namespace w_panel_opr
             // dataGridView5
             //
             this.dataGridView5.Name = "dataGridView5";
-            this.dataGridView5.Location = new System.Drawing.Point(6, 5436);
             this.dataGridView5.Size = new System.Drawing.Size(880, 440);
             this.dataGridView5.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView5_0", HeaderText = "EK KART" });
             this.dataGridView5.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView5_1", HeaderText = "AD-SOYAD" });
@@ -291,7 +278,6 @@ namespace w_panel_opr
             // dataGridView6
             //
             this.dataGridView6.Name = "dataGridView6";
-            this.dataGridView6.Location = new System.Drawing.Point(6, 5882);
             this.dataGridView6.Size = new System.Drawing.Size(880, 440);
             this.dataGridView6.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView6_0", HeaderText = "AD-SOYAD" });
             this.dataGridView6.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView6_1", HeaderText = "KART" });
@@ -307,7 +293,6 @@ namespace w_panel_opr
             // dataGridView7
             //
             this.dataGridView7.Name = "dataGridView7";
-            this.dataGridView7.Location = new System.Drawing.Point(6, 6328);
             this.dataGridView7.Size = new System.Drawing.Size(880, 440);
             this.dataGridView7.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView7_0", HeaderText = "AD-SOYAD" });
             this.dataGridView7.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dataGridView7_1", HeaderText = "KART" });

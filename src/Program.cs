@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlServerCe;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace w_panel_opr
@@ -12,6 +14,9 @@ namespace w_panel_opr
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The download builds and reads its dates month first (MM-dd-yyyy) through Convert.ToDateTime.
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("en-US");
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
             Application.Run(new Form1());
         }
 
