@@ -877,5 +877,203 @@ namespace w_panel_opr
             }
         fend20: ;
         }
+
+        /// <summary>
+        /// Toggles the lock on door 7 with function 17, using pictureBox84 as the state. This
+        /// mirrors button50.
+        /// </summary>
+        private void button52_Click(object sender, EventArgs e)
+        {
+
+            if (label75.Text == "" || label75.Text == null)
+            {
+                MessageBox.Show(lang51); goto fend20;
+            }
+            string kart1 = label117.Text;
+            int boslukk1 = kart1.IndexOf(" ");
+            string ad1 = kart1.Substring(0, boslukk1);
+            string soyad1 = kart1.Substring(boslukk1 + 1);
+            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int ack = 0;
+            timer11.Enabled = false;//timer calismasi
+            if (nbag == -1) nbag = 0;
+            try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
+            if (nbag > 90) nbag = 0;
+            int ksay = 0;//gelen kayit sayisi
+            int gloc = 0;
+            for (int i = (0); i < dataGridView28.RowCount - 1; i++)
+            {
+
+                if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
+                {
+                    gloc = i;
+                    ksay += 1;
+
+                }
+            }
+            nbag += 1;
+            tcpClient[nbag] = new TcpClient();
+            tps = Convert.ToString(dataGridView28[1, gloc].Value);
+            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+
+            ethtx9[0] = 40;// 40 
+            ethtx9[1] = 17;// selected door number lock at or not
+            if (pictureBox84.Visible == true) ethtx9[2] = 0; else ethtx9[2] = 1;
+            ethtx9[3] = 0;
+            ethtx9[4] = 0;
+            ethtx9[5] = 0;
+            ethtx9[6] = 0;
+            ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);
+            ethtx9[8] = 9;
+            no(1);
+            if (bytes[0] == 49)
+            { //success
+                if (pictureBox84.Visible == true)
+                {
+                    rchmesaj.Text = lang124;
+                    pictureBox81.Visible = false;
+                    pictureBox80.Visible = true;
+                    pictureBox84.Visible = false;
+                    timer24.Enabled = true;
+                    rchmesaj.Visible = true;
+                    tools = 0;
+                    ack = 1;
+                }
+                else
+                {
+                    rchmesaj.Text = lang125;
+                    pictureBox81.Visible = false;
+                    pictureBox80.Visible = false;
+                    pictureBox84.Visible = true;
+                    timer24.Enabled = true;
+                    rchmesaj.Visible = true;
+                    tools = 0;
+                    ack = 1;
+                }
+            }
+            else
+            { //failure
+                rchmesaj.Text = lang111;
+                timer24.Enabled = true;
+                rchmesaj.Visible = true;
+                tools = 0;
+            }
+
+            try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
+            timer11.Enabled = true;//timer calismasi baslat
+            if (ack == 1)
+            {
+                // The log records door "7" for this lock toggle.
+                textBox61.Text = "7";
+                string kart = label117.Text;
+                int boslukk = kart.IndexOf(" ");
+                string ad = kart.Substring(0, boslukk);
+                string soyad = kart.Substring(boslukk + 1);
+                textBox63.Text = soyad;
+                kilitle_yaz();
+            }
+        fend20: ;
+        }
+
+        /// <summary>
+        /// Toggles the lock on door 8 with function 18, using pictureBox85 as the state. This
+        /// mirrors button50.
+        /// </summary>
+        private void button53_Click(object sender, EventArgs e)
+        {
+
+            if (label75.Text == "" || label75.Text == null)
+            {
+                MessageBox.Show(lang51); goto fend20;
+            }
+            string kart1 = label118.Text;
+            int boslukk1 = kart1.IndexOf(" ");
+            string ad1 = kart1.Substring(0, boslukk1);
+            string soyad1 = kart1.Substring(boslukk1 + 1);
+            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int ack = 0;
+            timer11.Enabled = false;//timer calismasi
+            if (nbag == -1) nbag = 0;
+            try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
+            if (nbag > 90) nbag = 0;
+            int ksay = 0;//gelen kayit sayisi
+            int gloc = 0;
+            for (int i = (0); i < dataGridView28.RowCount - 1; i++)
+            {
+
+                if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
+                {
+                    gloc = i;
+                    ksay += 1;
+
+                }
+            }
+            nbag += 1;
+            tcpClient[nbag] = new TcpClient();
+            tps = Convert.ToString(dataGridView28[1, gloc].Value);
+            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+
+            ethtx9[0] = 40;// 40 
+            ethtx9[1] = 18;// selected door number lock at or not
+            if (pictureBox85.Visible == true) ethtx9[2] = 0; else ethtx9[2] = 1;
+            ethtx9[3] = 0;
+            ethtx9[4] = 0;
+            ethtx9[5] = 0;
+            ethtx9[6] = 0;
+            ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);
+            ethtx9[8] = 9;
+            no(1);
+            if (bytes[0] == 49)
+            { //success
+                if (pictureBox85.Visible == true)
+                {
+                    rchmesaj.Text = lang124;
+                    pictureBox77.Visible = false;
+                    pictureBox75.Visible = true;
+                    pictureBox85.Visible = false;
+                    timer24.Enabled = true;
+                    rchmesaj.Visible = true;
+                    tools = 0;
+                    ack = 1;
+                }
+                else
+                {
+                    rchmesaj.Text = lang125;
+                    pictureBox77.Visible = false;
+                    pictureBox75.Visible = false;
+                    pictureBox85.Visible = true;
+                    timer24.Enabled = true;
+                    rchmesaj.Visible = true;
+                    tools = 0;
+                    ack = 1;
+                }
+            }
+            else
+            { //failure
+                rchmesaj.Text = lang111;
+                timer24.Enabled = true;
+                rchmesaj.Visible = true;
+                tools = 0;
+            }
+
+            try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
+            timer11.Enabled = true;//timer calismasi baslat
+            if (ack == 1)
+            {
+                // The log records door "8" for this lock toggle.
+                textBox61.Text = "8";
+                string kart = label118.Text;
+                int boslukk = kart.IndexOf(" ");
+                string ad = kart.Substring(0, boslukk);
+                string soyad = kart.Substring(boslukk + 1);
+                textBox63.Text = soyad;
+                kilitle_yaz();
+            }
+        fend20: ;
+        }
     }
 }

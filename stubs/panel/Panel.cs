@@ -1,6 +1,6 @@
 // Stand-in for the access-control panel (a door controller, a hardware device this machine
 // lacks). It answers w_panel_opr's TCP commands and its UDP discovery from its own state: eight
-// door relays, six locks, the stored pass records and the cards (first read from --records), the
+// door relays, eight locks, the stored pass records and the cards (first read from --records), the
 // work mode, the five time windows and the reader blocks. Nothing is canned; the state lives as
 // long as the process.
 //
@@ -39,7 +39,7 @@ namespace PanelStub
         readonly Dictionary<uint, Card> cards = new Dictionary<uint, Card>();
         readonly DateTime[] relayUntil = new DateTime[8];
         DateTime allUntil = DateTime.MinValue;
-        readonly bool[] locked = new bool[6];
+        readonly bool[] locked = new bool[8];
         byte workMode;
         readonly byte[,] windows = new byte[5, 4];   // start hour, minute, end hour, minute
         readonly byte[] readerBlocks = new byte[125];
@@ -238,13 +238,13 @@ namespace PanelStub
             return f[at] | (uint)f[at + 1] << 8 | (uint)f[at + 2] << 16 | (uint)f[at + 3] << 24;
         }
 
-        // 40: a1 1..8 opens one relay for a moment, 11..16 locks (a2 = 1) or unlocks door a1 - 10,
+        // 40: a1 1..8 opens one relay for a moment, 11..18 locks (a2 = 1) or unlocks door a1 - 10,
         // 9 opens all relays for a2 minutes, 39 ends that, 29 reads the relays.
         byte[] Door(byte a1, byte a2)
         {
             DateTime now = DateTime.UtcNow;
             if (a1 >= 1 && a1 <= 8) relayUntil[a1 - 1] = now.AddSeconds(PulseSeconds);
-            else if (a1 >= 11 && a1 <= 16) locked[a1 - 11] = a2 == 1;
+            else if (a1 >= 11 && a1 <= 18) locked[a1 - 11] = a2 == 1;
             else if (a1 == 9) allUntil = now.AddMinutes(a2);
             else if (a1 == 39)
             {
