@@ -292,14 +292,14 @@ namespace w_panel_opr
                         usercommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value);
                         usercommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value);
                         usercommand.Parameters.AddWithValue("@tarih", DateTime.Now);
-                        // A space is appended so that an empty description cell is still stored as
-                        // a string.
-                        usercommand.Parameters.AddWithValue("@aciklama", dataGridView25[15, i].Value + " ");
+                        // Convert.ToString stores an empty description cell as an empty string.
+                        usercommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value));
                         usercommand.Parameters.AddWithValue("@sistemler", str);
                         // "******" is the placeholder kullanici_oku puts in the password cell.
                         // When it is still there, the update leaves sifre unchanged. Any other
-                        // text replaces the stored password.
-                        try { usercommand.ExecuteNonQuery(); } catch (SqlCeException p) { if (p.NativeError == 25016) { if (dataGridView25[1, i].Value == "******") { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler  WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", dataGridView25[15, i].Value + " "); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } else { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler , sifre = @sifre WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", dataGridView25[15, i].Value + " "); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } } }
+                        // text replaces the stored password. Any other insert error is shown and
+                        // the row is not reported as saved.
+                        try { usercommand.ExecuteNonQuery(); } catch (SqlCeException p) { if (p.NativeError == 25016) { if (dataGridView25[1, i].Value == "******") { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler  WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } else { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler , sifre = @sifre WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } } else { MessageBox.Show("INS " + p.NativeError.ToString()); olumsuz11(); continue; } }
                         rchmesaj.Text = lang120;
                         timer17.Enabled = true;
                         rchmesaj.Visible = true;
@@ -353,6 +353,7 @@ namespace w_panel_opr
                         }
                         j++;
                     }
+                    dr.Close();
                 }
                 psqlConnection.Close();
             }
@@ -841,9 +842,12 @@ namespace w_panel_opr
                         if (tusaktif == 0)
                         {
                             string IPx = Convert.ToString(dataGridView1[1, ii].Value);
-                            port = Convert.ToInt16(dataGridView1[2, ii].Value);
+                            port = Convert.ToInt32(dataGridView1[2, ii].Value);
                             kahveid = Convert.ToString(dataGridView1[3, ii].Value);
                             nbag = 33 + 0;
+                            // The socket of an earlier download or of a timed-out attempt is
+                            // closed before the slot is reused.
+                            try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
                             tcpClient[nbag] = new System.Net.Sockets.TcpClient();
                             try
                             {

@@ -75,7 +75,7 @@ namespace w_panel_opr
                 tcpClient[nbag] = new TcpClient();
 
                 tps = Convert.ToString(dataGridView1[1, n].Value);
-                port = Convert.ToInt16(dataGridView1[2, n].Value);
+                port = Convert.ToInt32(dataGridView1[2, n].Value);
 
                 // Enter a valid endpoint. 
                 try
@@ -211,7 +211,7 @@ namespace w_panel_opr
                 tcpClient[nbag] = new TcpClient();
 
                 tps = Convert.ToString(dataGridView1[1, n].Value);
-                port = Convert.ToInt16(dataGridView1[2, n].Value);
+                port = Convert.ToInt32(dataGridView1[2, n].Value);
 
                 // Enter a valid endpoint. 
                 try
@@ -297,19 +297,22 @@ namespace w_panel_opr
             string gc;
             Int64 ntt;
             int k;
-            StreamWriter file = new StreamWriter("kurtar.txt", true, Encoding.Unicode);
-            for (k = 0; k < listBox5.Items.Count; k++)
+            // using closes the file even when a line's date does not parse.
+            using (StreamWriter file = new StreamWriter("kurtar.txt", true, Encoding.Unicode))
             {
-                ntt = k + 1;
-                gc = listBox5.Items[k].ToString();
-                // radioButton13 picks between a 20-character and a 17-character date prefix in
-                // listBox5 lines.
-                if (radioButton13.Checked)
-                { if (Convert.ToDateTime(gc.Substring(0, 20)) >= dateTimePicker15.Value && Convert.ToDateTime(gc.Substring(0, 20)) <= dateTimePicker16.Value) file.WriteLine(gc); }
-                else
-                { if (Convert.ToDateTime(gc.Substring(0, 17)) >= dateTimePicker15.Value && Convert.ToDateTime(gc.Substring(0, 17)) <= dateTimePicker16.Value) file.WriteLine(gc); }
+                for (k = 0; k < listBox5.Items.Count; k++)
+                {
+                    ntt = k + 1;
+                    gc = listBox5.Items[k].ToString();
+                    // radioButton13 picks between a 20-character and a 17-character date prefix in
+                    // listBox5 lines.
+                    if (radioButton13.Checked)
+                    { if (Convert.ToDateTime(gc.Substring(0, 20)) >= dateTimePicker15.Value && Convert.ToDateTime(gc.Substring(0, 20)) <= dateTimePicker16.Value) file.WriteLine(gc); }
+                    else
+                    { if (Convert.ToDateTime(gc.Substring(0, 17)) >= dateTimePicker15.Value && Convert.ToDateTime(gc.Substring(0, 17)) <= dateTimePicker16.Value) file.WriteLine(gc); }
+                }
+                file.Close();
             }
-            file.Close();
 
 
             string fs;
@@ -406,6 +409,7 @@ namespace w_panel_opr
                              {
                                  term_tanim = reader[0].ToString();
                              }
+                             reader.Close();
                          }
 
 
@@ -433,6 +437,7 @@ namespace w_panel_opr
                                      reader_tanim = Convert.ToString (reader[1]);
                                      reader_fonk = Convert.ToInt16 (reader[2]);
                                  }
+                                 reader.Close();
                              }
                          }
                          catch (Exception)
@@ -462,6 +467,7 @@ namespace w_panel_opr
                              // k.saat_ucret.
                              saat_ucret = 0.0;
                          }
+                         reader.Close();
                      }
 
                      // Pass type 3 swaps functions 1 and 2 before the value is stored as gir_cik;
@@ -533,6 +539,7 @@ namespace w_panel_opr
                              ziyaretci_ad = reader[0].ToString();
                              ziyaretci_soyad = reader[1].ToString();
                          }
+                         reader.Close();
                      }
                      // A card that is neither staff nor an active visitor is dropped without a
                      // message.
@@ -622,8 +629,7 @@ namespace w_panel_opr
             {MessageBox.Show(lang52); return ;}
             Int32 okundu = 0;
             // timer11 is held off while the socket is in use and turned back on whether the
-            // command succeeds or fails, except on a connect failure, which returns with timer11
-            // still off.
+            // command succeeds, fails or cannot connect.
             timer11.Enabled = false;
             if (nbag == -1) nbag = 0;
             try
@@ -658,8 +664,7 @@ namespace w_panel_opr
             tcpClient[nbag] = new TcpClient();
 
             tps = Convert.ToString(dataGridView28[1, secili].Value);
-            // Convert.ToInt16 throws on ports above 32767, and nothing here catches it.
-            port = Convert.ToInt16(dataGridView28[2, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             // Enter a valid endpoint. 
             try
@@ -668,6 +673,7 @@ namespace w_panel_opr
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -677,6 +683,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -777,7 +784,7 @@ namespace w_panel_opr
             tcpClient[nbag] = new TcpClient();
 
             tps = Convert.ToString(dataGridView28[1, secili].Value);
-            port = Convert.ToInt16(dataGridView28[2, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             // Enter a valid endpoint. 
             try
@@ -786,6 +793,7 @@ namespace w_panel_opr
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -795,6 +803,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -887,7 +896,7 @@ namespace w_panel_opr
             tcpClient[nbag] = new TcpClient();
 
             tps = Convert.ToString(dataGridView28[1, secili].Value);
-            port = Convert.ToInt16(dataGridView28[2, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             // Enter a valid endpoint. 
             try
@@ -896,6 +905,7 @@ namespace w_panel_opr
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -905,6 +915,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 

@@ -78,9 +78,7 @@ namespace w_panel_opr
             nbag++;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, j1].Value);
-            // Column 2 must convert to a 16-bit value. A port above 32767 throws here, outside the
-            // try.
-            port = Convert.ToInt16(dataGridView28[2, j1].Value);
+            port = Convert.ToInt32(dataGridView28[2, j1].Value);
 
             try
             {
@@ -89,6 +87,7 @@ namespace w_panel_opr
                 if (!(tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)))
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    timer11.Enabled = true;
                     return;
                 }
                 // 516 bytes is the receive buffer size for the reply that no(1) reads.
@@ -97,6 +96,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -239,13 +239,14 @@ namespace w_panel_opr
             nbag++;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt16(dataGridView28[2, j1].Value);
+            port = Convert.ToInt32(dataGridView28[2, j1].Value);
 
             try
             {
                 if (!(tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)))
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -253,6 +254,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -385,13 +387,14 @@ namespace w_panel_opr
             nbag++;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt16(dataGridView28[2, j1].Value);
+            port = Convert.ToInt32(dataGridView28[2, j1].Value);
 
             try
             {
                 if (!(tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)))
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -399,6 +402,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -530,13 +534,14 @@ namespace w_panel_opr
             nbag++;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt16(dataGridView28[2, j1].Value);
+            port = Convert.ToInt32(dataGridView28[2, j1].Value);
 
             try
             {
                 if (!(tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)))
                 {
                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    timer11.Enabled = true;
                     return;
                 }
                 tcpClient[nbag].ReceiveBufferSize = 516;
@@ -544,6 +549,7 @@ namespace w_panel_opr
             catch
             {
                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                timer11.Enabled = true;
                 return;
             }
 
@@ -629,6 +635,16 @@ namespace w_panel_opr
             if (textBox137.Text == "" || textBox137.Text == null)
                 textBox137.Text = "0";
 
+            // A start needs minutes that fit the single byte that is sent. Other text (a space,
+            // letters, pasted text) is refused before anything is sent.
+            byte dakika;
+            if (button44.Text == lang171 && !byte.TryParse(textBox137.Text, out dakika))
+            {
+                System.Windows.Forms.MessageBox.Show(lang27);
+                textBox137.Text = "";
+                return;
+            }
+
             // Caption lang171 means "start"; any other caption means "stop". Cancel in either
             // confirmation leaves without sending anything.
             if (button44.Text == lang171)
@@ -676,8 +692,8 @@ namespace w_panel_opr
             int j1 = 0;
             i = 0;
           
-                    // The first row that cannot be reached shows an error and ends the whole
-                    // method. Rows after it get no command, and timer11 is not turned back on.
+                    // A row that cannot be reached shows an error and the loop goes on with the
+                    // next row.
                     for (i = 0; i < dataGridView28.RowCount - 1; i++)
                     {
                         j1 = i;
@@ -685,21 +701,21 @@ namespace w_panel_opr
                             nbag++;
                             tcpClient[nbag] = new TcpClient();
                             tps = Convert.ToString(dataGridView28[1, j1].Value);
-                            port = Convert.ToInt16(dataGridView28[2, j1].Value);
+                            port = Convert.ToInt32(dataGridView28[2, j1].Value);
 
                             try
                             {
                                 if (!(tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)))
                                 {
                                     MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                                    return;
+                                    continue;
                                 }
                                 tcpClient[nbag].ReceiveBufferSize = 516;
                             }
                             catch
                             {
                                 MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                                return;
+                                continue;
                             }
 
 
@@ -714,8 +730,8 @@ namespace w_panel_opr
                             if (button44.Text == lang171)
                             {
                                 ethtx9[1] = 9;
-                                // Convert.ToByte throws above 255. The key handler caps entry at
-                                // 200 minutes, which fits in one byte.
+                                // The text was checked to fit one byte at the start. The key
+                                // handler caps entry at 200 minutes.
                                 ethtx9[2] = Convert.ToByte(textBox137.Text);
                             }
                             else

@@ -160,9 +160,9 @@ namespace w_panel_opr
                      // dates, 6 capacity value.
                      for (int i = 0; i < dataGridView31.Rows.Count; i++)
                      {
-                         // Convert.ToInt64 turns an empty cell into 0, so an empty card number is
-                         // caught by the zero test below.
-                         sayi = Convert.ToInt64(dataGridView31[0, i].Value);
+                         // An empty or non-numeric cell reads as 0, so it is caught by the zero test
+                         // below and the row is skipped.
+                         long.TryParse(Convert.ToString(dataGridView31[0, i].Value), out sayi);
                          if (Convert.ToString(sayi) == "" || sayi == 0)
                          {
                              MessageBox.Show(lang17);
@@ -180,7 +180,13 @@ namespace w_panel_opr
 
                          adi = Convert.ToString(dataGridView31[1, i].Value);
                          soyadi = Convert.ToString(dataGridView31[2, i].Value);
-                         grup = Convert.ToInt32(dataGridView31[3, i].Value);
+                         // An empty group cell is group 0. A group that is not a number skips the
+                         // row.
+                         if (!int.TryParse(Convert.ToString(dataGridView31[3, i].Value), out grup) && Convert.ToString(dataGridView31[3, i].Value) != "")
+                         {
+                             MessageBox.Show(lang31);
+                             continue;
+                         }
 
                          // @kartno fills both kartno and kart, and @tarih1 fills both tarih1 and
                          // giris_tarih. Each row starts with hesap and saat_ucret set to "0".
@@ -189,17 +195,17 @@ namespace w_panel_opr
                              Cmd.Parameters.AddWithValue("@kartno", sayi);
                              Cmd.Parameters.AddWithValue("@ad", adi);
                              Cmd.Parameters.AddWithValue("@soyad", soyadi);
-                             // An empty date cell is sent as null instead of an empty string.
+                             // An empty date or capacity cell is sent as a database null.
                              if (dataGridView31[4, i].Value == null || Convert.ToString(dataGridView31[4, i].Value) == "")
-                                 Cmd.Parameters.AddWithValue("@tarih1", null);
+                                 Cmd.Parameters.AddWithValue("@tarih1", DBNull.Value);
                              else
                                  Cmd.Parameters.AddWithValue("@tarih1", dataGridView31[4, i].Value);
 
                              if (dataGridView31[5, i].Value == null || Convert.ToString(dataGridView31[5, i].Value) == "")
-                                 Cmd.Parameters.AddWithValue("@tarih2", null);
+                                 Cmd.Parameters.AddWithValue("@tarih2", DBNull.Value);
                              else
                                  Cmd.Parameters.AddWithValue("@tarih2", dataGridView31[5, i].Value);
-                             Cmd.Parameters.AddWithValue("@kapasite_kont", dataGridView31[6, i].Value);
+                             Cmd.Parameters.AddWithValue("@kapasite_kont", dataGridView31[6, i].Value ?? DBNull.Value);
                              Cmd.Parameters.AddWithValue("@kart_grup", grup);
                              Cmd.Parameters.AddWithValue("@hesap", "0");
                              Cmd.Parameters.AddWithValue("@saat_ucret", "0");
@@ -363,12 +369,11 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            // Convert.ToInt16 limits the port to 32767. Higher ports throw here.
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            // The connection gets one second. On timeout or error a message is shown and the
-            // method leaves without sending anything.
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            // The connection gets one second. On timeout or error a message is shown, timer11 is
+            // turned back on and the method leaves without sending anything.
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             // Frame layout: byte 0 is the command, byte 1 is the door or function number, bytes 2
             // to 6 are arguments, byte 7 is the sum of bytes 0 to 6 modulo 256, and byte 8 is the
@@ -461,9 +466,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 6;// selected door number
@@ -544,9 +549,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 7;// selected door number
@@ -627,9 +632,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 8;// selected door number
@@ -711,9 +716,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 15;// selected door number lock at or not
@@ -815,9 +820,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 16;// selected door number lock at or not
@@ -914,9 +919,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 17;// selected door number lock at or not
@@ -1013,9 +1018,9 @@ namespace w_panel_opr
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
             tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt16(dataGridView28[2, gloc].Value);
-            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
-            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); goto fend20; }
+            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
+            catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
             ethtx9[0] = 40;// 40 
             ethtx9[1] = 18;// selected door number lock at or not

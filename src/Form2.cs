@@ -69,7 +69,7 @@ namespace w_panel_opr
 				this.nbag++;
 				this.tcpClient[this.nbag] = new TcpClient();
 				this.tps = Convert.ToString(this.dataGridView28[1, num2].Value);
-				this.port = Convert.ToInt16(this.dataGridView28[2, num2].Value);
+				this.port = Convert.ToInt32(this.dataGridView28[2, num2].Value);
 				try
 				{
 					// On a timeout or a failed connect, the method returns straight away. tpse is
@@ -414,7 +414,7 @@ namespace w_panel_opr
 				{
 					this.tcpClient[this.nbag] = new TcpClient();
 					this.tps = Convert.ToString(this.dataGridView1[1, this.nbag].Value);
-					this.port = Convert.ToInt16(this.dataGridView1[2, this.nbag].Value);
+					this.port = Convert.ToInt32(this.dataGridView1[2, this.nbag].Value);
 					try
 					{
 						if (!this.tcpClient[this.nbag].ConnectAsync(this.tps, this.port).Wait(1000))
@@ -548,7 +548,7 @@ namespace w_panel_opr
 				}
 				this.tcpClient[this.nbag] = new TcpClient();
 				this.tps = Convert.ToString(this.dataGridView1[1, this.nbag].Value);
-				this.port = Convert.ToInt16(this.dataGridView1[2, this.nbag].Value);
+				this.port = Convert.ToInt32(this.dataGridView1[2, this.nbag].Value);
 				try
 				{
 					if (!this.tcpClient[this.nbag].ConnectAsync(this.tps, this.port).Wait(1000))
@@ -700,7 +700,7 @@ namespace w_panel_opr
 						}
 						this.tcpClient[this.nbag] = new TcpClient();
 						this.tps = Convert.ToString(this.dataGridView4[5, this.nbag].Value);
-						this.port = Convert.ToInt16(this.dataGridView4[14, this.nbag].Value);
+						this.port = Convert.ToInt32(this.dataGridView4[14, this.nbag].Value);
 						bool connected = true;
 						try
 						{
@@ -882,7 +882,7 @@ namespace w_panel_opr
 						}
 						this.tcpClient[this.nbag] = new TcpClient();
 						this.tps = Convert.ToString(this.dataGridView4[5, this.nbag].Value);
-						this.port = Convert.ToInt16(this.dataGridView4[14, this.nbag].Value);
+						this.port = Convert.ToInt32(this.dataGridView4[14, this.nbag].Value);
 						bool connected = true;
 						try
 						{
@@ -1055,7 +1055,7 @@ namespace w_panel_opr
 						}
 						this.tcpClient[this.nbag] = new TcpClient();
 						this.tps = Convert.ToString(this.dataGridView4[5, this.nbag].Value);
-						this.port = Convert.ToInt16(this.dataGridView4[14, this.nbag].Value);
+						this.port = Convert.ToInt32(this.dataGridView4[14, this.nbag].Value);
 						bool connected = true;
 						try
 						{

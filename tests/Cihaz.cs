@@ -15,10 +15,9 @@ namespace tests
         readonly Process process;
         readonly string kayitlar = Path.GetTempFileName();
 
-        public Cihaz(string kayit = "", int id = 1, int udp = 0, int tip = 1, string ip = "127.0.0.1")
+        public Cihaz(string kayit = "", int id = 1, int udp = 0, int tip = 1, string ip = "127.0.0.1", int ilk = 20000)
         {
-            // The program reads ports with Convert.ToInt16, so the port stays below 32768.
-            Port = Bos(new Random().Next(20000, 32000));
+            Port = Bos(ilk + new Random().Next(12000));
             File.WriteAllText(kayitlar, kayit);
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/panel/bin/Debug/net48/panel.exe"));
             ProcessStartInfo bilgi = new ProcessStartInfo("mono", "\"" + exe + "\" --ip " + ip + " --port " + Port + " --udp " + udp + " --id " + id + " --type " + tip + " --records \"" + kayitlar + "\"");

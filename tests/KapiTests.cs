@@ -46,7 +46,8 @@ namespace tests
         [Fact]
         public void Kapi_acilir_role_acik_gorunur_ve_kaydi_yazilir()
         {
-            using (Cihaz panel = new Cihaz())
+            // A port above 32767 is an ordinary TCP port.
+            using (Cihaz panel = new Cihaz(ilk: 40000))
             {
                 Form2 form2 = Hazirla(panel.Port);
                 Tikla(form2, "button19");
@@ -79,10 +80,18 @@ namespace tests
         {
             using (Cihaz panel = new Cihaz())
             {
+                // A second panel that does not answer is reported, and the others still get the command.
+                Calistir("INSERT INTO ipler VALUES (2,'127.0.0.2','Kartlı geçiş'," + panel.Port + ",'OLU',8)");
                 Form2 form2 = Hazirla(panel.Port, 8);
+                Al<TextBox>(form2, "textBox137").Text = "c";
+                Tikla(form2, "button44");
+                Assert.Equal(new[] { "Yalnızca rakam girilebilir" }, Mesajlar.ToArray());
                 Al<TextBox>(form2, "textBox137").Text = "5";
                 Tikla(form2, "button44");
+                Assert.StartsWith("Panel 127.0.0.2 cevap vermiyor", Mesajlar[Mesajlar.Count - 1]);
                 Assert.Equal("TÜM KAPILARI KAPAT", Al<Button>(form2, "button44").Text);
+                Assert.True(Al<Timer>(form2, "timer11").Enabled);
+                Al<Timer>(form2, "timer11").Enabled = false;
                 Assert.NotNull(Sorgu("SELECT okuyucu_adi FROM kapi_ac WHERE okuyucu_id=5"));
                 Cagir(form2, "acik_oku");
                 Assert.True(Gorunur(form2, "pictureBox24"));
@@ -109,14 +118,23 @@ namespace tests
                 form2 = Hazirla(panel.Port, 4, false);
                 Tikla(form2, "button19");
                 Assert.Equal("Kapı tanımlı değil", Mesajlar[Mesajlar.Count - 1]);
+                form2.Close();
             }
-            Calistir("INSERT INTO reader VALUES (1,1,'Giriş',1)");
+            Calistir("INSERT INTO reader VALUES (1,1,'Giriş',1),(1,5,'Depo',1)");
+            Calistir("UPDATE ipler SET kapi_sayisi=8");
             form2 = Giris();
             Tikla(form2, "buttononline");
             DataGridView grid = Al<DataGridView>(form2, "dataGridView28");
             typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
-            Tikla(form2, "button19");
-            Assert.StartsWith("Panel 127.0.0.1 cevap vermiyor", Mesajlar[Mesajlar.Count - 1]);
+            // A panel that does not answer leaves the door polling on.
+            foreach (string dugme in new[] { "button19", "button40", "button50" })
+            {
+                Al<Timer>(form2, "timer11").Enabled = false;
+                Tikla(form2, dugme);
+                Assert.StartsWith("Panel 127.0.0.1 cevap vermiyor", Mesajlar[Mesajlar.Count - 1]);
+                Assert.True(Al<Timer>(form2, "timer11").Enabled);
+            }
+            Al<Timer>(form2, "timer11").Enabled = false;
             TextBox dakika = Al<TextBox>(form2, "textBox137");
             dakika.Text = "201";
             Yanitla(() => Cagir(form2, "textBox137_KeyUp", null, new KeyEventArgs(Keys.D1)));

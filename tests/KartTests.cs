@@ -46,8 +46,10 @@ namespace tests
             grid.Rows.Add("0", "Sıfır");
             grid.Rows.Add("4294967295", "Büyük");
             grid.Rows.Add("7", "Aynı");
+            grid.Rows.Add("12a", "Harf");
+            grid.Rows.Add("1235", "Grup", "Harf", "x");
             Tikla(form2, "button49");
-            Assert.Equal(new[] { "Kart numarası 0 olamaz", "Kart numarası 4294967294'ten büyük olamaz", "Kart zaten kayıtlı: 7", "Kart numarası 0 olamaz" }, Mesajlar.GetRange(1, 4).ToArray());
+            Assert.Equal(new[] { "Kart numarası 0 olamaz", "Kart numarası 4294967294'ten büyük olamaz", "Kart zaten kayıtlı: 7", "Kart numarası 0 olamaz", "Kart grubu seçilmedi", "Kart numarası 0 olamaz" }, Mesajlar.GetRange(1, 6).ToArray());
             Assert.Equal("Ali Veli 2 2026-01-01 00:00:00", Sorgu("SELECT ad||' '||soyad||' '||kart_grup||' '||giris_tarih FROM kartlar WHERE kartno=1234"));
             DataGridView liste = Al<DataGridView>(form2, "dataGridView3");
             Assert.Equal(new object[] { 7, 1234 }, new[] { liste[0, 0].Value, liste[0, 1].Value });
@@ -77,7 +79,7 @@ namespace tests
         [Fact]
         public void Kart_her_panelden_silinir_listede_olmayan_ve_cevapsiz_panel_basarisiz()
         {
-            using (Cihaz panel1 = new Cihaz("C 1001 12 255\n"))
+            using (Cihaz panel1 = new Cihaz("C 1001 12 255\n", ilk: 40000))
             using (Cihaz panel2 = new Cihaz("C 1001 3 10\n", 2, 0, 1, "127.0.0.2"))
             {
                 Calistir("INSERT INTO ipler VALUES (1,'127.0.0.1','Kartlı geçiş'," + panel1.Port + ",'PANEL1',4)");

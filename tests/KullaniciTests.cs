@@ -46,7 +46,7 @@ namespace tests
             grid[15, 1].Value = "depo";
             Tikla(form2, "btnkaydetkullanici");
             Assert.Equal("gizli", Sorgu("SELECT sifre FROM kullanici WHERE kullanici='veli'"));
-            Assert.Equal("depo ", Sorgu("SELECT aciklama FROM kullanici WHERE kullanici='veli'"));
+            Assert.Equal("depo", Sorgu("SELECT aciklama FROM kullanici WHERE kullanici='veli'"));
 
             grid[1, 1].Value = "yeni";
             Tikla(form2, "btnkaydetkullanici");
@@ -65,6 +65,12 @@ namespace tests
             Tikla(form2, "btnkaydetkullanici");
             Assert.Equal(new[] { "Kullanıcı adı ve şifre boş olamaz" }, Mesajlar.ToArray());
             Assert.Equal(1L, System.Convert.ToInt64(Sorgu("SELECT count(*) FROM kullanici")));
+
+            // An insert error other than a duplicate name is shown, not reported as saved.
+            Calistir("CREATE TRIGGER dolu BEFORE INSERT ON kullanici WHEN NEW.kullanici = 'veli' BEGIN SELECT RAISE(ABORT, 'dolu'); END");
+            grid[0, j].Value = "veli";
+            Tikla(form2, "btnkaydetkullanici");
+            Assert.Equal("INS 19", Mesajlar[1]);
         }
 
         [Fact]
