@@ -142,6 +142,7 @@ namespace w_panel_opr
                                 }
                             }
                         }
+                        rdr2.Close();
                     }
                 }
                 conn2.Close();
@@ -413,16 +414,15 @@ namespace w_panel_opr
                 ethtx9[0] = 17;
                 // Characters 0-1, 3-4, 6-7 and 9-10 of an 11-character "HH:MM-HH:MM" entry become
                 // start hour, start minute, end hour and end minute. For "08:30-17:45" the bytes
-                // are 8, 30, 17, 45. Any non-digit at those positions makes Convert.ToByte throw
-                // before the range check runs.
-                ethtx9[2] = Convert.ToByte(str2.Substring(0, 2));
-                ethtx9[3] = Convert.ToByte(str2.Substring(3, 2));
-                ethtx9[4] = Convert.ToByte(str2.Substring(6, 2));
-                ethtx9[5] = Convert.ToByte(str2.Substring(9, 2));
-                // The bytes are checked only after parsing, so this test covers the 0-23 hour and
-                // 0-59 minute ranges. It does not require the end time to come after the start
-                // time.
-                if (ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
+                // are 8, 30, 17, 45. A position that does not hold a number is refused below,
+                // like an out-of-range one.
+                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                // Besides the numbers, this test covers the 0-23 hour and 0-59 minute ranges. It
+                // does not require the end time to come after the start time.
+                if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
                     timer1.Enabled = true;
@@ -482,11 +482,11 @@ namespace w_panel_opr
                 str2=textBox14.Text;
                 ethtx9[1] = 4;
                 ethtx9[0] = 17;
-                ethtx9[2] = Convert.ToByte(str2.Substring(0, 2));
-                ethtx9[3] = Convert.ToByte(str2.Substring(3, 2));
-                ethtx9[4] = Convert.ToByte(str2.Substring(6, 2));
-                ethtx9[5] = Convert.ToByte(str2.Substring(9, 2));
-                if (ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
+                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
                     timer1.Enabled = true;
@@ -547,11 +547,11 @@ namespace w_panel_opr
                 str2=textBox15.Text;
                 ethtx9[1] = 8;
                 ethtx9[0] = 17;
-                ethtx9[2] = Convert.ToByte(str2.Substring(0, 2));
-                ethtx9[3] = Convert.ToByte(str2.Substring(3, 2));
-                ethtx9[4] = Convert.ToByte(str2.Substring(6, 2));
-                ethtx9[5] = Convert.ToByte(str2.Substring(9, 2));
-                if (ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
+                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
                     timer1.Enabled = true;
@@ -612,11 +612,11 @@ namespace w_panel_opr
                 str2=textBox16.Text;
                 ethtx9[1] = 12;
                 ethtx9[0] = 17;
-                ethtx9[2] = Convert.ToByte(str2.Substring(0, 2));
-                ethtx9[3] = Convert.ToByte(str2.Substring(3, 2));
-                ethtx9[4] = Convert.ToByte(str2.Substring(6, 2));
-                ethtx9[5] = Convert.ToByte(str2.Substring(9, 2));
-                if (ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
+                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
                     timer1.Enabled = true;
@@ -677,11 +677,11 @@ namespace w_panel_opr
                 str2=textBox17.Text;
                 ethtx9[1] = 16;
                 ethtx9[0] = 17;
-                ethtx9[2] = Convert.ToByte(str2.Substring(0, 2));
-                ethtx9[3] = Convert.ToByte(str2.Substring(3, 2));
-                ethtx9[4] = Convert.ToByte(str2.Substring(6, 2));
-                ethtx9[5] = Convert.ToByte(str2.Substring(9, 2));
-                if (ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
+                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
                     timer1.Enabled = true;
@@ -737,6 +737,7 @@ namespace w_panel_opr
                     while (rdr.Read())
                     {
                     }
+                    rdr.Close();
                     conn.Close();
                 }
             }

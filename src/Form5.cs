@@ -464,9 +464,8 @@ namespace w_panel_opr
                 {
                     indx = tmp[1 + ofs].Trim();
                     int tmp18 = 0;
-                    // ToInt16 throws on non-numeric text or on values above 32767. By this point
-                    // the row has already been added with only its address filled.
-                    tmp18 = System.Convert.ToInt16(indx);
+                    // A port that is not a number reads as 0.
+                    int.TryParse(indx, out tmp18);
                     // Ports outside 9747..9757 fall back to 9747. For example, 9750 is kept and
                     // 8080 becomes 9747.
                     if (tmp18<9747 || tmp18>9757) indx = "9747"; else indx = System.Convert.ToString(tmp18);
@@ -485,9 +484,9 @@ namespace w_panel_opr
                 indx = System.Convert.ToString(tmp[3 + ofs].Trim()) + " " + System.Convert.ToString(tmp[4 + ofs].Trim());
                 dataGridView1[4, i].Value = indx;
                 indx = tmp[5 + ofs].Trim();
-                // Only the first character decides the status. An empty line 6 makes Substring
-                // throw.
-                indx = indx.Substring(0, 1);
+                // Only the first character decides the status. An empty line 6 counts as not
+                // ready.
+                indx = (indx + " ").Substring(0, 1);
                 char tmp3 = System.Convert.ToChar(indx);
                 if (tmp3 == 'S')
                 {
@@ -567,6 +566,7 @@ namespace w_panel_opr
                                 }
                             }
                             catch { }
+                            reader.Close();
                             // Finding no row with this ID, address and type together means the
                             // panel is not registered, and the user is warned once for each new
                             // discovery.
@@ -618,6 +618,7 @@ namespace w_panel_opr
                                 }
                             }
                             catch { }
+                            reader.Close();
                             if (counter1 == 0)
                             {
                                 MessageBox.Show(System.Convert.ToString(dataGridView1[0, i].Value) + " " + lang293); //Kontrol ediş

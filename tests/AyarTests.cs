@@ -210,6 +210,13 @@ namespace tests
 
             Tus(form5, "textBox13", '\r');
             Assert.Equal("Saat aralığı hatalı (SS:DD-SS:DD)", Mesaj(form5));
+            // A separator at a number position is refused the same way, and the next key is still checked.
+            Al<TextBox>(form5, "rchmesaj").Text = "";
+            Al<TextBox>(form5, "textBox13").Text = "08:3--17:45";
+            Tus(form5, "textBox13", '\r');
+            Assert.Equal("Saat aralığı hatalı (SS:DD-SS:DD)", Mesaj(form5));
+            Tus(form5, "textBox13", 'a');
+            Assert.Equal("Yalnızca rakam girilebilir", Mesajlar[Mesajlar.Count - 1]);
         }
     }
 }
