@@ -90,9 +90,9 @@ namespace w_panel_opr
                         break;
                 }
 
-                // 99 characters, one per terminal number from 0 to 98. A '1' marks a checked
-                // terminal.
-                string s = "000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                // One character per terminal number from 0 to 255, the byte a pass record carries.
+                // A '1' marks a checked terminal.
+                string s = new string('0', 256);
                 char[] letters = s.ToCharArray();
                 count1 = 0;
                 Double sum1 = 0;
@@ -169,8 +169,8 @@ namespace w_panel_opr
                         if (Convert.ToBoolean(form2.dataGridView9[0, i].Value))
                         {
                             g_kapi = Convert.ToInt32(form2.dataGridView9[1, i].Value);
-                            // The terminal number is used directly as an index into letters, so it
-                            // must lie between 0 and 98. A terminal checked twice is counted once.
+                            // The terminal number is used directly as an index into letters. A
+                            // terminal checked twice is counted once.
                             letters[g_kapi] = '1';
                         }
                     }
@@ -180,7 +180,7 @@ namespace w_panel_opr
                     // Scanning upward hands the checked terminals to term_id through term_id25 in
                     // ascending order. Only the first 25 reach the query, and the unused slots
                     // stay 0.
-                    for (int k = 0; k < 99; k++)
+                    for (int k = 0; k < letters.Length; k++)
                     {
                         if (letters[k].ToString() == "1")
                         {
@@ -310,7 +310,8 @@ namespace w_panel_opr
                 g_kapi = 0;
 
                 // Each kapi row yields two (terminal, reader) pairs, the entry side and then the
-                // exit side, so the 50 slots hold at most 25 kapi rows.
+                // exit side, so the 50 slots hold at most 25 kapi rows; later ones are dropped, as
+                // terminals past the 25th are.
                 for (int i = 0; i < form2.dataGridView8.RowCount; i++)
                 {
                     if (Convert.ToBoolean(form2.dataGridView8[0, i].Value) && form2.dataGridView8[1, i].Value != null)
@@ -320,7 +321,7 @@ namespace w_panel_opr
                         {
                             cmd10.Parameters.AddWithValue("@kapi", g_kapi);
                             SqlCeDataReader r10 = cmd10.ExecuteReader();
-                            while (r10.Read())
+                            while (temp_for_k < 50 && r10.Read())
                             {
                                 giris_id = Convert.ToInt16(r10[0].ToString());
                                 giris_rd = Convert.ToInt16(r10[1].ToString());

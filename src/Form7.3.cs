@@ -112,10 +112,9 @@ namespace w_panel_opr
                         yemek_kod = "0000000000000";
                         break;
                 }
-                string post = "000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
-                // This is a presence map indexed by terminal id: a '1' at index n means terminal n
-                // is checked. The scan below reads indexes 0 through 98, so a checked terminal id
-                // of 99 or more falls outside what the scan reads.
+                string post = new string('0', 256);
+                // This is a presence map indexed by terminal id, 0 to 255 as a pass record carries
+                // it: a '1' at index n means terminal n is checked.
                 char[] id_no = post.ToCharArray();
 
                 Int64 kno = 0;
@@ -180,7 +179,7 @@ namespace w_panel_opr
                     // Collects the marked ids in ascending order into id1..id25. Ids beyond the
                     // 25th are dropped. Slots that get no id keep the value 0 and are still sent
                     // as @idN values.
-                    for (int j = 0; j < 99; j++)
+                    for (int j = 0; j < id_no.Length; j++)
                     {
                         if (id_no[j].ToString() == "1")
                         {
@@ -303,7 +302,8 @@ namespace w_panel_opr
                 int b = 0;
                 // Each checked door contributes two (terminal, reader) pairs: the entry pair, then
                 // the exit pair. A matching kapi row therefore uses two of the 50 slots, which
-                // gives room for 25 pairs of entry and exit. ter3_id, the last checked door, is
+                // gives room for 25 pairs of entry and exit; later doors are dropped, as terminals
+                // past the 25th are. ter3_id, the last checked door, is
                 // the @k_kapi switch. Door number 0 leaves the door filter off.
                 for (int j = 0; j < form2.dataGridView8.RowCount; ++j)
                 {
@@ -316,7 +316,7 @@ namespace w_panel_opr
                             // This reader is not disposed here. Each one is released when the
                             // connection is closed at the end of the using block.
                             SqlCeDataReader reader1 = cmd1.ExecuteReader();
-                            while (reader1.Read())
+                            while (b < 50 && reader1.Read())
                             {
                                 giris_id = System.Convert.ToInt16(reader1[0].ToString());
                                 ter2_id = System.Convert.ToInt16(reader1[1].ToString());

@@ -122,6 +122,22 @@ namespace tests
         }
 
         [Fact]
+        public void Terminal_99_ve_ustu_ile_25ten_cok_kapi_suzulur()
+        {
+            Calistir("INSERT INTO terminal VALUES (120,'UZAK',1)");
+            Calistir("INSERT INTO kart_hareket VALUES " + H(1002, "2026-01-05 14:00", 120, 1, 1) + "," + H(1002, "2026-01-05 15:00", 120, 2, 2));
+            for (int kapi = 3; kapi <= 27; kapi++) Calistir("INSERT INTO kapi VALUES (" + kapi + ",9,1,9,2,'Kapı " + kapi + "')");
+            Form2 form2 = Hazirla();
+            Isaretle(form2.dataGridView9, 120);
+            Assert.Equal("1002", Hucre(Ac(form2, "TOPLAM SÜRELİ GİRİŞ-ÇIKIŞ RAPORU"), "dataGridView6", 1, 0));
+            Assert.Equal("Geçiş Sayısı : 2", Al<Label>(Ac(form2, "TOPLAM GEÇİŞ RAPORU (karta göre)"), "label39").Text);
+            Isaretle(form2.dataGridView9, 120, false);
+            for (int i = 0; i < form2.dataGridView8.RowCount; i++) form2.dataGridView8[0, i].Value = true;
+            Assert.Equal(2, Al<DataGridView>(Ac(form2, "TOPLAM SÜRELİ GİRİŞ-ÇIKIŞ RAPORU"), "dataGridView6").RowCount);
+            Assert.Equal("Geçiş Sayısı : 5", Al<Label>(Ac(form2, "TOPLAM GEÇİŞ RAPORU (karta göre)"), "label39").Text);
+        }
+
+        [Fact]
         public void Gece_yarisini_asan_saat_araligi()
         {
             Form2 form2 = Hazirla();
