@@ -152,13 +152,13 @@ namespace w_panel_opr
                     temp_rd[k] = 0;
                 }
 
-                // num keeps the value of the last checked row. It only switches the terminal
-                // clause on (non-zero) or off (0).
+                // num only switches the terminal clause on (1, some row checked, terminal 0
+                // included) or off (0).
                 for (int i = 0; i < form2.dataGridView9.RowCount; i++)
                 {
                     if (Convert.ToBoolean(form2.dataGridView9[0, i].Value) && form2.dataGridView9[1, i].Value != null)
                     {
-                        num = Convert.ToInt16(form2.dataGridView9[1, i].Value);
+                        num = 1;
                     }
                 }
 
@@ -320,7 +320,7 @@ namespace w_panel_opr
                         using (var cmd10 = new SqlCeCommand("SELECT giris_id,giris_rd,cikis_id,cikis_rd FROM kapi where kapi = @kapi  ", con))
                         {
                             cmd10.Parameters.AddWithValue("@kapi", g_kapi);
-                            SqlCeDataReader r10 = cmd10.ExecuteReader();
+                            using (SqlCeDataReader r10 = cmd10.ExecuteReader())
                             while (temp_for_k < 50 && r10.Read())
                             {
                                 giris_id = Convert.ToInt16(r10[0].ToString());
@@ -493,7 +493,7 @@ namespace w_panel_opr
                     cmd11.Parameters.AddWithValue("@k_rd49", temp_rd[48]);
                     cmd11.Parameters.AddWithValue("@k_id50", temp_id[49]);
                     cmd11.Parameters.AddWithValue("@k_rd50", temp_rd[49]);
-                    SqlCeDataReader r11 = cmd11.ExecuteReader();
+                    using (SqlCeDataReader r11 = cmd11.ExecuteReader())
                     while (r11.Read())
                     {
 

@@ -151,14 +151,13 @@ namespace w_panel_opr
                     blm[j] = "0";
                 }
                 a = 0;
-                // After this loop ter1_id holds the last checked terminal id. It also acts as the
-                // on/off switch (@k_id) for the terminal filter. If nothing is checked, or the
-                // last checked id is 0, the terminal filter is off.
+                // ter1_id is the on/off switch (@k_id) for the terminal filter: 1 when any row
+                // is checked, terminal 0 included, and 0 when nothing is checked.
                 for (int j = 0; j < form2.dataGridView9.RowCount; ++j)
                 {
                     if (Convert.ToBoolean(form2.dataGridView9[0, j].Value) && form2.dataGridView9[1, j].Value != null)
                     {
-                        ter1_id = (System.Convert.ToInt16(form2.dataGridView9[1, j].Value));
+                        ter1_id = 1;
                     }
                 }
                 if (ter1_id != 0)
@@ -313,9 +312,7 @@ namespace w_panel_opr
                         using (SqlCeCommand cmd1 = new SqlCeCommand("SELECT giris_id,giris_rd,cikis_id,cikis_rd FROM kapi where kapi = @kapi ", con))
                         {
                             cmd1.Parameters.AddWithValue("@kapi", ter3_id);
-                            // This reader is not disposed here. Each one is released when the
-                            // connection is closed at the end of the using block.
-                            SqlCeDataReader reader1 = cmd1.ExecuteReader();
+                            using (SqlCeDataReader reader1 = cmd1.ExecuteReader())
                             while (b < 50 && reader1.Read())
                             {
                                 giris_id = System.Convert.ToInt16(reader1[0].ToString());
@@ -534,7 +531,7 @@ namespace w_panel_opr
                     // y starts at 0 and is used as the row index right after Rows.Add. This
                     // assumes dataGridView21 is empty when the method starts. Leftover rows would
                     // make each new value overwrite an earlier row.
-                    SqlCeDataReader reader = cmd.ExecuteReader();
+                    using (SqlCeDataReader reader = cmd.ExecuteReader())
                     while (reader.Read())
                     {
                         dataGridView21.Rows.Add();
