@@ -50,26 +50,24 @@ namespace w_panel_opr
 					{
 					}
 				}
-				int num = 0;
 				int i = 0;
-				int num2 = 0;
+				int secili = 0;
 				i = 0;
 				// This picks the dataGridView28 row whose column 1 matches textBox40. If several
-				// rows match, the last one wins. If none match, num2 stays 0 and the first row is
+				// rows match, the last one wins. If none match, secili stays 0 and the first row is
 				// used.
 				while (i < this.dataGridView28.RowCount - 1)
 				{
 					if (Convert.ToString(this.dataGridView28[1, i].Value) == this.textBox40.Text)
 					{
-						num2 = i;
-						num++;
+						secili = i;
 					}
 					i++;
 				}
 				this.nbag++;
 				this.tcpClient[this.nbag] = new TcpClient();
-				this.tps = Convert.ToString(this.dataGridView28[1, num2].Value);
-				this.port = Convert.ToInt32(this.dataGridView28[2, num2].Value);
+				this.tps = Convert.ToString(this.dataGridView28[1, secili].Value);
+				this.port = Convert.ToInt32(this.dataGridView28[2, secili].Value);
 				try
 				{
 					// On a timeout or a failed connect, the method returns straight away. tpse is
@@ -96,7 +94,7 @@ namespace w_panel_opr
 				this.ethtx9[6] = 0;
 				// Byte 7 is the sum of bytes 0 to 6 modulo 256. For this request that is 40 + 29 =
 				// 69. Byte 8 is the fixed end marker 9.
-				this.ethtx9[7] = Convert.ToByte((int)((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256));
+				this.ethtx9[7] = Convert.ToByte((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256);
 				this.ethtx9[8] = 9;
 				this.no(1);
 				if (this.bytes[0] == 49)
@@ -107,13 +105,12 @@ namespace w_panel_opr
 					// throws.
 					if (this.label75.Text != "" && this.label75.Text != null)
 					{
-						string text = this.label75.Text;
-						int num3 = text.IndexOf(" ");
-						string head = text.Substring(0, num3);
-						string text2 = text.Substring(num3 + 1);
+						int boslukyeri = this.label75.Text.IndexOf(" ");
+						string panel_id = this.label75.Text.Substring(0, boslukyeri);
+						string panel_ad = this.label75.Text.Substring(boslukyeri + 1);
 						for (int j = 0; j < this.dataGridView28.Rows.Count; j++)
 						{
-							if (!(text2 == Convert.ToString(this.dataGridView28[3, j].Value)))
+							if (!(panel_ad == Convert.ToString(this.dataGridView28[3, j].Value)))
 							{
 								continue;
 							}
@@ -430,33 +427,33 @@ namespace w_panel_opr
 						return;
 					}
 					this.progressBar1.Value = 0;
-					long num = Convert.ToInt64(this.textBox107.Text);
-					string text = string.Format("{0:x}", num);
-					while (text.Length < 10)
+					long kartno = Convert.ToInt64(this.textBox107.Text);
+					string kart_hex = string.Format("{0:x}", kartno);
+					while (kart_hex.Length < 10)
 					{
-						text = "0" + text;
+						kart_hex = "0" + kart_hex;
 					}
-					byte b = Convert.ToByte(Convert.ToInt16(text.Substring(0, 2), 16));
-					byte b2 = Convert.ToByte(Convert.ToInt16(text.Substring(2, 2), 16));
-					byte b3 = Convert.ToByte(Convert.ToInt16(text.Substring(4, 2), 16));
-					byte b4 = Convert.ToByte(Convert.ToInt16(text.Substring(6, 2), 16));
-					byte b5 = Convert.ToByte(Convert.ToInt16(text.Substring(8, 2), 16));
+					byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
+					byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
+					byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
+					byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
+					byte kart0 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(8, 2), 16));
 					this.ethtx511[0] = 136;
 					this.ethtx511[1] = 34;
-					this.ethtx511[2] = b5;
-					this.ethtx511[3] = b4;
-					this.ethtx511[4] = b3;
-					this.ethtx511[5] = b2;
+					this.ethtx511[2] = kart0;
+					this.ethtx511[3] = kart1;
+					this.ethtx511[4] = kart2;
+					this.ethtx511[5] = kart3;
 					// The 9-byte query carries the same four low card bytes as the 511-byte frame,
 					// which is also prepared here but not sent by no(1).
 					this.ethtx9[0] = 25;
 					this.ethtx9[1] = 0;
-					this.ethtx9[2] = b5;
-					this.ethtx9[3] = b4;
-					this.ethtx9[4] = b3;
-					this.ethtx9[5] = b2;
+					this.ethtx9[2] = kart0;
+					this.ethtx9[3] = kart1;
+					this.ethtx9[4] = kart2;
+					this.ethtx9[5] = kart3;
 					this.ethtx9[6] = 0;
-					this.ethtx9[7] = Convert.ToByte((int)((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256));
+					this.ethtx9[7] = Convert.ToByte((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256);
 					this.ethtx9[8] = 9;
 					this.no(1);
 					// A reply of 49 carries the counter in bytes 17-18 and the balance in bytes
@@ -464,13 +461,13 @@ namespace w_panel_opr
 					// 1234.
 					if (this.bytes[0] == 49)
 					{
-						this.textBox102.Text = ((int)(this.bytes[18] * 256 + this.bytes[17])).ToString();
+						this.textBox102.Text = (this.bytes[18] * 256 + this.bytes[17]).ToString();
 						// 65535 (all bits set) is shown as 0.
 						if (Convert.ToInt32(this.textBox102.Text) == 65535)
 						{
 							this.textBox102.Text = "0";
 						}
-						this.textBox100.Text = ((int)(this.bytes[20] * 256 + this.bytes[19])).ToString();
+						this.textBox100.Text = (this.bytes[20] * 256 + this.bytes[19]).ToString();
 						if (Convert.ToInt32(this.textBox100.Text) == 65535)
 						{
 							this.textBox100.Text = "0";
@@ -564,41 +561,41 @@ namespace w_panel_opr
 					return;
 				}
 				this.progressBar1.Value = 0;
-				long num = Convert.ToInt64(this.textBox115.Text);
-				string text = string.Format("{0:x}", num);
-				while (text.Length < 10)
+				long kartno = Convert.ToInt64(this.textBox115.Text);
+				string kart_hex = string.Format("{0:x}", kartno);
+				while (kart_hex.Length < 10)
 				{
-					text = "0" + text;
+					kart_hex = "0" + kart_hex;
 				}
-				byte b = Convert.ToByte(Convert.ToInt16(text.Substring(0, 2), 16));
-				byte b2 = Convert.ToByte(Convert.ToInt16(text.Substring(2, 2), 16));
-				byte b3 = Convert.ToByte(Convert.ToInt16(text.Substring(4, 2), 16));
-				byte b4 = Convert.ToByte(Convert.ToInt16(text.Substring(6, 2), 16));
-				byte b5 = Convert.ToByte(Convert.ToInt16(text.Substring(8, 2), 16));
+				byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
+				byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
+				byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
+				byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
+				byte kart0 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(8, 2), 16));
 				this.ethtx511[0] = 136;
 				this.ethtx511[1] = 34;
-				this.ethtx511[2] = b5;
-				this.ethtx511[3] = b4;
-				this.ethtx511[4] = b3;
-				this.ethtx511[5] = b2;
+				this.ethtx511[2] = kart0;
+				this.ethtx511[3] = kart1;
+				this.ethtx511[4] = kart2;
+				this.ethtx511[5] = kart3;
 				this.ethtx9[0] = 25;
 				this.ethtx9[1] = 0;
-				this.ethtx9[2] = b5;
-				this.ethtx9[3] = b4;
-				this.ethtx9[4] = b3;
-				this.ethtx9[5] = b2;
+				this.ethtx9[2] = kart0;
+				this.ethtx9[3] = kart1;
+				this.ethtx9[4] = kart2;
+				this.ethtx9[5] = kart3;
 				this.ethtx9[6] = 0;
-				this.ethtx9[7] = Convert.ToByte((int)((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256));
+				this.ethtx9[7] = Convert.ToByte((this.ethtx9[0] + this.ethtx9[1] + this.ethtx9[2] + this.ethtx9[3] + this.ethtx9[4] + this.ethtx9[5] + this.ethtx9[6]) % 256);
 				this.ethtx9[8] = 9;
 				this.no(1);
 				if (this.bytes[0] == 49)
 				{
-					this.textBox116.Text = ((int)(this.bytes[18] * 256 + this.bytes[17])).ToString();
+					this.textBox116.Text = (this.bytes[18] * 256 + this.bytes[17]).ToString();
 					if (Convert.ToInt32(this.textBox116.Text) == 65535)
 					{
 						this.textBox116.Text = "0";
 					}
-					this.textBox117.Text = ((int)(this.bytes[20] * 256 + this.bytes[19])).ToString();
+					this.textBox117.Text = (this.bytes[20] * 256 + this.bytes[19]).ToString();
 					if (Convert.ToInt32(this.textBox117.Text) == 65535)
 					{
 						this.textBox117.Text = "0";
@@ -669,17 +666,17 @@ namespace w_panel_opr
 				// and the tcpClient slot.
 				while (this.nbag < this.dataGridView4.Rows.Count - 1)
 				{
-					int num = 0;
+					int bulundu = 0;
 					int i = 0;
 					while (i < this.dataGridView1.RowCount)
 					{
 						if (Convert.ToString(this.dataGridView4[5, this.nbag].Value) == Convert.ToString(this.dataGridView1[1, i].Value))
 						{
-							num = 1;
+							bulundu = 1;
 						}
 						i++;
 					}
-					if (num == 0)
+					if (bulundu == 0)
 					{
 						this.listBox1.Items.Add(this.lang32 + " " + Convert.ToString(this.dataGridView4[5, this.nbag].Value) + " " + this.lang138);
 						this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
@@ -734,41 +731,41 @@ namespace w_panel_opr
 							this.progressBar1.Value = 0;
 							// The card number must be decimal digits, or Convert.ToInt64 throws
 							// out of this method. It is written as hex and padded to 10 digits,
-							// giving five bytes b..b5 with b the highest. Example: 1234567 is
-							// 0x12D687, padded to "000012d687", so b=00 b2=00 b3=12 b4=D6 b5=87.
-							// Bytes 2 to 5 are sent lowest first (87 D6 12 00), and b is not sent.
-							long num2 = Convert.ToInt64(this.textBox1.Text);
-							string text = string.Format("{0:x}", num2);
-							while (text.Length < 10)
+							// giving five bytes kart4..kart0 with kart4 the highest. Example: 1234567 is
+							// 0x12D687, padded to "000012d687", so kart4=00 kart3=00 kart2=12 kart1=D6 kart0=87.
+							// Bytes 2 to 5 are sent lowest first (87 D6 12 00), and kart4 is not sent.
+							long kartno = Convert.ToInt64(this.textBox1.Text);
+							string kart_hex = string.Format("{0:x}", kartno);
+							while (kart_hex.Length < 10)
 							{
-								text = "0" + text;
+								kart_hex = "0" + kart_hex;
 							}
-							byte b = Convert.ToByte(Convert.ToInt16(text.Substring(0, 2), 16));
-							byte b2 = Convert.ToByte(Convert.ToInt16(text.Substring(2, 2), 16));
-							byte b3 = Convert.ToByte(Convert.ToInt16(text.Substring(4, 2), 16));
-							byte b4 = Convert.ToByte(Convert.ToInt16(text.Substring(6, 2), 16));
-							byte b5 = Convert.ToByte(Convert.ToInt16(text.Substring(8, 2), 16));
+							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
+							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
+							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
+							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
+							byte kart0 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(8, 2), 16));
 							this.ethtx511[0] = 136;
 							this.ethtx511[1] = 33;
-							this.ethtx511[2] = b5;
-							this.ethtx511[3] = b4;
-							this.ethtx511[4] = b3;
-							this.ethtx511[5] = b2;
+							this.ethtx511[2] = kart0;
+							this.ethtx511[3] = kart1;
+							this.ethtx511[4] = kart2;
+							this.ethtx511[5] = kart3;
 							// Bytes 6 to 508 are zeroed so that nothing from an earlier frame is
 							// sent or counted in the checksum.
-							for (long num3 = 6L; num3 < 509L; num3 += 1L)
+							for (int j = 6; j < 509; j++)
 							{
-								this.ethtx511[(int)num3] = 0;
+								this.ethtx511[j] = 0;
 							}
-							byte b6 = 0;
+							byte chksum = 0;
 							// The checksum is the byte sum of bytes 0 to 508, and byte addition
 							// wraps modulo 256. Example: 136 + 33 alone gives 169. Byte 510 is the
 							// fixed end marker 255.
-							for (long num4 = 0L; num4 < 509L; num4 += 1L)
+							for (int j = 0; j < 509; j++)
 							{
-								b6 += this.ethtx511[(int)num4];
+								chksum += this.ethtx511[j];
 							}
-							this.ethtx511[509] = b6;
+							this.ethtx511[509] = chksum;
 							this.ethtx511[510] = 255;
 							// Only a first reply byte of 49 counts as deleted. Any other value is
 							// logged with lang154 and counted as a failure.
@@ -776,32 +773,14 @@ namespace w_panel_opr
 							if (this.bytes[0] == 49)
 							{
 								this.olumlu1();
-								this.listBox1.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox1.Text,
-									" ",
-									this.lang153
-								}));
+								this.listBox1.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox1.Text + " " + this.lang153);
 								this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
 							}
 							else
 							{
 								this.kartsils = 0;
 								this.olumsuz1();
-								this.listBox1.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox1.Text,
-									" ",
-									this.lang154
-								}));
+								this.listBox1.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox1.Text + " " + this.lang154);
 								this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
 							}
 						}
@@ -851,17 +830,17 @@ namespace w_panel_opr
 				this.nbag = 0;
 				while (this.nbag < this.dataGridView4.Rows.Count - 1)
 				{
-					int num = 0;
+					int bulundu = 0;
 					int i = 0;
 					while (i < this.dataGridView1.RowCount)
 					{
 						if (Convert.ToString(this.dataGridView4[5, this.nbag].Value) == Convert.ToString(this.dataGridView1[1, i].Value))
 						{
-							num = 1;
+							bulundu = 1;
 						}
 						i++;
 					}
-					if (num == 0)
+					if (bulundu == 0)
 					{
 						this.listBox1.Items.Add(this.lang32 + " " + Convert.ToString(this.dataGridView4[5, this.nbag].Value) + " " + this.lang138);
 						this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
@@ -910,64 +889,46 @@ namespace w_panel_opr
 						if (connected)
 						{
 							this.progressBar1.Value = 0;
-							long num2 = Convert.ToInt64(this.textBox128.Text);
-							string text = string.Format("{0:x}", num2);
-							while (text.Length < 10)
+							long kartno = Convert.ToInt64(this.textBox128.Text);
+							string kart_hex = string.Format("{0:x}", kartno);
+							while (kart_hex.Length < 10)
 							{
-								text = "0" + text;
+								kart_hex = "0" + kart_hex;
 							}
-							byte b = Convert.ToByte(Convert.ToInt16(text.Substring(0, 2), 16));
-							byte b2 = Convert.ToByte(Convert.ToInt16(text.Substring(2, 2), 16));
-							byte b3 = Convert.ToByte(Convert.ToInt16(text.Substring(4, 2), 16));
-							byte b4 = Convert.ToByte(Convert.ToInt16(text.Substring(6, 2), 16));
-							byte b5 = Convert.ToByte(Convert.ToInt16(text.Substring(8, 2), 16));
+							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
+							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
+							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
+							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
+							byte kart0 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(8, 2), 16));
 							this.ethtx511[0] = 136;
 							this.ethtx511[1] = 33;
-							this.ethtx511[2] = b5;
-							this.ethtx511[3] = b4;
-							this.ethtx511[4] = b3;
-							this.ethtx511[5] = b2;
-							for (long num3 = 6L; num3 < 509L; num3 += 1L)
+							this.ethtx511[2] = kart0;
+							this.ethtx511[3] = kart1;
+							this.ethtx511[4] = kart2;
+							this.ethtx511[5] = kart3;
+							for (int j = 6; j < 509; j++)
 							{
-								this.ethtx511[(int)num3] = 0;
+								this.ethtx511[j] = 0;
 							}
-							byte b6 = 0;
-							for (long num4 = 0L; num4 < 509L; num4 += 1L)
+							byte chksum = 0;
+							for (int j = 0; j < 509; j++)
 							{
-								b6 += this.ethtx511[(int)num4];
+								chksum += this.ethtx511[j];
 							}
-							this.ethtx511[509] = b6;
+							this.ethtx511[509] = chksum;
 							this.ethtx511[510] = 255;
 							this.no(7);
 							if (this.bytes[0] == 49)
 							{
 								this.olumlu1();
-								this.listBox1.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox128.Text,
-									" ",
-									this.lang153
-								}));
+								this.listBox1.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox128.Text + " " + this.lang153);
 								this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
 							}
 							else
 							{
 								this.kartsils = 0;
 								this.olumsuz1();
-								this.listBox1.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox128.Text,
-									" ",
-									this.lang154
-								}));
+								this.listBox1.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox128.Text + " " + this.lang154);
 								this.listBox1.TopIndex = Math.Max(this.listBox1.Items.Count - this.visibleItems + 1, 0);
 							}
 						}
@@ -1024,17 +985,17 @@ namespace w_panel_opr
 				this.nbag = 0;
 				while (this.nbag < this.dataGridView4.Rows.Count - 1)
 				{
-					int num = 0;
+					int bulundu = 0;
 					int i = 0;
 					while (i < this.dataGridView1.RowCount)
 					{
 						if (Convert.ToString(this.dataGridView4[5, this.nbag].Value) == Convert.ToString(this.dataGridView1[1, i].Value))
 						{
-							num = 1;
+							bulundu = 1;
 						}
 						i++;
 					}
-					if (num == 0)
+					if (bulundu == 0)
 					{
 						this.listBox8.Items.Add(this.lang32 + " " + Convert.ToString(this.dataGridView4[5, this.nbag].Value) + " " + this.lang138);
 						this.listBox8.TopIndex = Math.Max(this.listBox8.Items.Count - this.visibleItems8 + 1, 0);
@@ -1083,64 +1044,46 @@ namespace w_panel_opr
 						if (connected)
 						{
 							this.progressBar1.Value = 0;
-							long num2 = Convert.ToInt64(this.textBox74.Text);
-							string text = string.Format("{0:x}", num2);
-							while (text.Length < 10)
+							long kartno = Convert.ToInt64(this.textBox74.Text);
+							string kart_hex = string.Format("{0:x}", kartno);
+							while (kart_hex.Length < 10)
 							{
-								text = "0" + text;
+								kart_hex = "0" + kart_hex;
 							}
-							byte b = Convert.ToByte(Convert.ToInt16(text.Substring(0, 2), 16));
-							byte b2 = Convert.ToByte(Convert.ToInt16(text.Substring(2, 2), 16));
-							byte b3 = Convert.ToByte(Convert.ToInt16(text.Substring(4, 2), 16));
-							byte b4 = Convert.ToByte(Convert.ToInt16(text.Substring(6, 2), 16));
-							byte b5 = Convert.ToByte(Convert.ToInt16(text.Substring(8, 2), 16));
+							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
+							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
+							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
+							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
+							byte kart0 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(8, 2), 16));
 							this.ethtx511[0] = 136;
 							this.ethtx511[1] = 33;
-							this.ethtx511[2] = b5;
-							this.ethtx511[3] = b4;
-							this.ethtx511[4] = b3;
-							this.ethtx511[5] = b2;
-							for (long num3 = 6L; num3 < 509L; num3 += 1L)
+							this.ethtx511[2] = kart0;
+							this.ethtx511[3] = kart1;
+							this.ethtx511[4] = kart2;
+							this.ethtx511[5] = kart3;
+							for (int j = 6; j < 509; j++)
 							{
-								this.ethtx511[(int)num3] = 0;
+								this.ethtx511[j] = 0;
 							}
-							byte b6 = 0;
-							for (long num4 = 0L; num4 < 509L; num4 += 1L)
+							byte chksum = 0;
+							for (int j = 0; j < 509; j++)
 							{
-								b6 += this.ethtx511[(int)num4];
+								chksum += this.ethtx511[j];
 							}
-							this.ethtx511[509] = b6;
+							this.ethtx511[509] = chksum;
 							this.ethtx511[510] = 255;
 							this.no(7);
 							if (this.bytes[0] == 49)
 							{
 								this.olumlu7();
-								this.listBox8.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox74.Text,
-									" ",
-									this.lang153
-								}));
+								this.listBox8.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox74.Text + " " + this.lang153);
 								this.listBox8.TopIndex = Math.Max(this.listBox8.Items.Count - this.visibleItems8 + 1, 0);
 							}
 							else
 							{
 								this.kartsils = 0;
 								this.olumsuz7();
-								this.listBox8.Items.Add(string.Concat(new string[]
-								{
-									this.tps,
-									" ",
-									this.lang166,
-									" ",
-									this.textBox74.Text,
-									" ",
-									this.lang154
-								}));
+								this.listBox8.Items.Add(this.tps + " " + this.lang166 + " " + this.textBox74.Text + " " + this.lang154);
 								this.listBox8.TopIndex = Math.Max(this.listBox8.Items.Count - this.visibleItems8 + 1, 0);
 							}
 						}
