@@ -37,7 +37,7 @@ namespace w_panel_opr
                 return;
             }           
 
-            int q = 0;
+            int okundu = 0;
 
             // timer11 stays off for the connect, send and reply, and is turned back on after the
             // socket is closed.
@@ -60,25 +60,23 @@ namespace w_panel_opr
 
             if (tcpClient[nbag] == null) { }
 
-            int income = 0;
             int i = 0;
-            int j1 = 0;
+            int secili = 0;
             i = 0;
-            // The last grid row is never checked. If several rows match textBox40, j1 ends on the
-            // last one; if none match, j1 stays 0 and row 0's address is used.
+            // The last grid row is never checked. If several rows match textBox40, secili ends on the
+            // last one; if none match, secili stays 0 and row 0's address is used.
             for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    j1 = i;
-                    income++;
+                    secili = i;
                 }
             }
 
             nbag++;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt32(dataGridView28[2, j1].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             try
             {
@@ -135,7 +133,7 @@ namespace w_panel_opr
                     rchmesaj.Visible = true;
                     // Resets the counter that timer24 uses to hide the message.
                     tools = 0;
-                    q = 1;
+                    okundu = 1;
                 }
                 else
                 {
@@ -146,7 +144,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    q = 1;
+                    okundu = 1;
                 }
             }
             else
@@ -168,7 +166,7 @@ namespace w_panel_opr
 
             // The record is written only after an accepted reply. textBox61 carries the door
             // number and textBox63 the door name.
-            if (q == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "1";
                 String text1 = label34.Text;
@@ -205,7 +203,7 @@ namespace w_panel_opr
                 return;
             }           
 
-            int q = 0;
+            int okundu = 0;
 
             timer11.Enabled = false;
 
@@ -223,23 +221,21 @@ namespace w_panel_opr
 
             if (tcpClient[nbag] == null) { }
 
-            int income = 0;
             int i = 0;
-            int j1 = 0;
+            int secili = 0;
             i = 0;
             for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    j1 = i;
-                    income++;
+                    secili = i;
                 }
             }
 
             nbag++;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt32(dataGridView28[2, j1].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             try
             {
@@ -284,7 +280,7 @@ namespace w_panel_opr
                          timer24.Enabled = true;
                          rchmesaj.Visible = true;
                          tools = 0;
-                         q = 1;
+                         okundu = 1;
                      }
                      else
                      {
@@ -295,7 +291,7 @@ namespace w_panel_opr
                          timer24.Enabled = true;
                          rchmesaj.Visible = true;
                          tools = 0;
-                         q = 1;
+                         okundu = 1;
                      }
                     
             }
@@ -315,7 +311,7 @@ namespace w_panel_opr
 
             timer11.Enabled = true;
 
-            if (q == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "2";
                 String text1 = label35.Text;
@@ -353,7 +349,7 @@ namespace w_panel_opr
                 return;
             }           
 
-            int q = 0;
+            int okundu = 0;
 
             timer11.Enabled = false;
 
@@ -371,23 +367,21 @@ namespace w_panel_opr
 
             if (tcpClient[nbag] == null) { }
 
-            int income = 0;
             int i = 0;
-            int j1 = 0;
+            int secili = 0;
             i = 0;
             for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    j1 = i;
-                    income++;
+                    secili = i;
                 }
             }
 
             nbag++;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt32(dataGridView28[2, j1].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             try
             {
@@ -432,7 +426,7 @@ namespace w_panel_opr
                         timer24.Enabled = true;
                         rchmesaj.Visible = true;
                         tools = 0;
-                        q = 1;
+                        okundu = 1;
                     }
                     else
                     {
@@ -443,7 +437,7 @@ namespace w_panel_opr
                         timer24.Enabled = true;
                         rchmesaj.Visible = true;
                         tools = 0;
-                        q = 1;
+                        okundu = 1;
                     }
                     
             }
@@ -463,7 +457,7 @@ namespace w_panel_opr
 
             timer11.Enabled = true;
 
-            if (q == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "3";
                 String text1 = label36.Text;
@@ -500,7 +494,7 @@ namespace w_panel_opr
                 return;
             }           
 
-            int q = 0;
+            int okundu = 0;
 
             timer11.Enabled = false;
 
@@ -518,23 +512,21 @@ namespace w_panel_opr
 
             if (tcpClient[nbag] == null) { }
 
-            int income = 0;
             int i = 0;
-            int j1 = 0;
+            int secili = 0;
             i = 0;
             for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    j1 = i;
-                    income++;
+                    secili = i;
                 }
             }
 
             nbag++;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, j1].Value);
-            port = Convert.ToInt32(dataGridView28[2, j1].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
 
             try
             {
@@ -579,7 +571,7 @@ namespace w_panel_opr
                         timer24.Enabled = true;
                         rchmesaj.Visible = true;
                         tools = 0;
-                        q = 1;
+                        okundu = 1;
 
                     }
                     else
@@ -591,7 +583,7 @@ namespace w_panel_opr
                         timer24.Enabled = true;                        
                         rchmesaj.Visible = true;
                         tools = 0;
-                        q = 1;
+                        okundu = 1;
                     }
                     
             }
@@ -611,7 +603,7 @@ namespace w_panel_opr
 
             timer11.Enabled = true;
 
-            if (q == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "4";
                 String text1 = label37.Text;
@@ -666,8 +658,8 @@ namespace w_panel_opr
                 else return;
             }
 
-            int u = 0;
-            int q1 = 0;
+            int basladi = 0;
+            int okundu = 0;
 
             timer11.Enabled = false;
 
@@ -687,21 +679,18 @@ namespace w_panel_opr
 
             if (tcpClient[nbag] == null) { }
 
-            int income = 0;
             int i = 0;
-            int j1 = 0;
             i = 0;
           
                     // A row that cannot be reached shows an error and the loop goes on with the
                     // next row.
                     for (i = 0; i < dataGridView28.RowCount - 1; i++)
                     {
-                        j1 = i;
                                                 
                             nbag++;
                             tcpClient[nbag] = new TcpClient();
-                            tps = Convert.ToString(dataGridView28[1, j1].Value);
-                            port = Convert.ToInt32(dataGridView28[2, j1].Value);
+                            tps = Convert.ToString(dataGridView28[1, i].Value);
+                            port = Convert.ToInt32(dataGridView28[2, i].Value);
 
                             try
                             {
@@ -747,17 +736,17 @@ namespace w_panel_opr
                             ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);
                             ethtx9[8] = 9;
                             no(1);
-                            // q1 is set by any accepted reply and never cleared inside the loop,
+                            // okundu is set by any accepted reply and never cleared inside the loop,
                             // so one controller that accepts is enough to report success.
                             if (bytes[0] == 49)
                             {
                                 if (button44.Text == lang171)
                                 {
-                                    q1 = 1;
+                                    okundu = 1;
                                 }
                                 else
                                 {
-                                    q1 = 2;
+                                    okundu = 2;
                                 }
                             }
                             else
@@ -777,7 +766,7 @@ namespace w_panel_opr
 
                     // Open mode started. All four doors show the middle-state icon of their trio,
                     // and timer23 later counts the minutes down.
-                    if (q1 == 1)
+                    if (okundu == 1)
                     {
                             rchmesaj.Text = lang92 + " " + textBox137.Text + " " + lang126;
                             // The text after the first space of label75 is matched against column
@@ -862,7 +851,7 @@ namespace w_panel_opr
                             // tools1 is the tick count for timer23 and starts again from zero
                             // here.
                             tools1 = 0;
-                            u = 1;
+                            basladi = 1;
                             timer23.Enabled = true;
                     }
                     else
@@ -948,8 +937,8 @@ namespace w_panel_opr
                     }
                     timer11.Enabled = true;
 
-                    // u is 1 only after a start was accepted, so a stop writes no record.
-                    if (u == 1)
+                    // basladi is 1 only after a start was accepted, so a stop writes no record.
+                    if (basladi == 1)
                         {
                             textBox61.Text = textBox137.Text;
                             textBox63.Text = lang187 + " - " + textBox137.Text + " " + lang188;

@@ -343,7 +343,7 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             // timer11 is paused so it does not use the connection while this command is in
             // progress. Every path after this point has to turn it back on.
             timer11.Enabled = false;//timer calismasi
@@ -352,24 +352,22 @@ namespace w_panel_opr
             // slot. nbag wraps back to 0 after 90.
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             // The controller row is the last one whose address equals textBox40. If none matches,
-            // gloc stays 0 and the first row is used. RowCount-1 skips the grid's new-row line.
+            // secili stays 0 and the first row is used. RowCount-1 skips the grid's new-row line.
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             // The connection gets one second. On timeout or error a message is shown, timer11 is
             // turned back on and the method leaves without sending anything.
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
@@ -402,7 +400,7 @@ namespace w_panel_opr
                 timer24.Enabled = true;
                 rchmesaj.Visible = true;
                 tools = 0;
-                ack = 1;
+                okundu = 1;
             }
             else
             { //failure
@@ -418,7 +416,7 @@ namespace w_panel_opr
             timer11.Enabled = true;//timer calismasi baslat
             // Only successful commands are logged. textBox61 holds the door number and textBox63
             // the surname for kapi_ac_yaz.
-            if (ack == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "5";
                 string kart = label115.Text;
@@ -446,27 +444,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -489,7 +485,7 @@ namespace w_panel_opr
                 timer24.Enabled = true;
                 rchmesaj.Visible = true;
                 tools = 0;
-                ack = 1;
+                okundu = 1;
             }
             else
             { //failure
@@ -501,7 +497,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "6";
                 string kart = label116.Text;
@@ -529,27 +525,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -572,7 +566,7 @@ namespace w_panel_opr
                 timer24.Enabled = true;
                 rchmesaj.Visible = true;
                 tools = 0;
-                ack = 1;
+                okundu = 1;
             }
             else
             { //failure
@@ -584,7 +578,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "7";
                 string kart = label117.Text;
@@ -612,27 +606,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -655,7 +647,7 @@ namespace w_panel_opr
                 timer24.Enabled = true;
                 rchmesaj.Visible = true;
                 tools = 0;
-                ack = 1;
+                okundu = 1;
             }
             else
             { //failure
@@ -667,7 +659,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 textBox61.Text = "8";
                 string kart = label118.Text;
@@ -696,27 +688,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -745,7 +735,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
                 else
                 {
@@ -756,7 +746,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
             }
             else
@@ -769,7 +759,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 // The log still records door "5" even though the function sent was 15. kilitle_yaz
                 // logs both locking and unlocking.
@@ -800,27 +790,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -845,7 +833,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
                 else
                 {
@@ -856,7 +844,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
             }
             else
@@ -869,7 +857,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 // The log records door "6" for this lock toggle.
                 textBox61.Text = "6";
@@ -899,27 +887,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -944,7 +930,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
                 else
                 {
@@ -955,7 +941,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
             }
             else
@@ -968,7 +954,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 // The log records door "7" for this lock toggle.
                 textBox61.Text = "7";
@@ -998,27 +984,25 @@ namespace w_panel_opr
             string ad1 = kart1.Substring(0, boslukk1);
             string soyad1 = kart1.Substring(boslukk1 + 1);
             if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
-            int ack = 0;
+            int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             if (nbag > 90) nbag = 0;
-            int ksay = 0;//gelen kayit sayisi
-            int gloc = 0;
+            int secili = 0;
             for (int i = (0); i < dataGridView28.RowCount - 1; i++)
             {
 
                 if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    gloc = i;
-                    ksay += 1;
+                    secili = i;
 
                 }
             }
             nbag += 1;
             tcpClient[nbag] = new TcpClient();
-            tps = Convert.ToString(dataGridView28[1, gloc].Value);
-            port = Convert.ToInt32(dataGridView28[2, gloc].Value);
+            tps = Convert.ToString(dataGridView28[1, secili].Value);
+            port = Convert.ToInt32(dataGridView28[2, secili].Value);
             try { if (!tcpClient[nbag].ConnectAsync(tps, port).Wait(1000)) { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; } tcpClient[nbag].ReceiveBufferSize = 516; }
             catch { MessageBox.Show(lang32 + " " + tps + " " + lang33, lang4, MessageBoxButtons.OK, MessageBoxIcon.Error); timer11.Enabled = true; goto fend20; }
 
@@ -1043,7 +1027,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
                 else
                 {
@@ -1054,7 +1038,7 @@ namespace w_panel_opr
                     timer24.Enabled = true;
                     rchmesaj.Visible = true;
                     tools = 0;
-                    ack = 1;
+                    okundu = 1;
                 }
             }
             else
@@ -1067,7 +1051,7 @@ namespace w_panel_opr
 
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
-            if (ack == 1)
+            if (okundu == 1)
             {
                 // The log records door "8" for this lock toggle.
                 textBox61.Text = "8";

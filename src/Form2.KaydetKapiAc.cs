@@ -642,21 +642,19 @@ namespace w_panel_opr
             // nbag is wrapped to 0 once it passes 90 and is then incremented, so each door command
             // uses a fresh slot from 1 to 91.
             if (nbag > 90) nbag = 0;
-            int valid = 0;
-            int gc;
+            int i;
 
             int secili = 0;
 
 
             // The last row of dataGridView28 matching textBox40 is used. With no match, secili
             // stays 0 and the first row's address is used.
-            for (gc = 0; gc < dataGridView28.RowCount - 1; gc++)
+            for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
 
-                if (Convert.ToString(dataGridView28[1, gc].Value) == textBox40.Text)
+                if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    secili = gc;
-                    valid = valid + 1;
+                    secili = i;
                 }
             }
 
@@ -764,19 +762,17 @@ namespace w_panel_opr
             {
             }
             if (nbag > 90) nbag = 0;
-            int valid = 0;
-            int gc;
+            int i;
 
             int secili = 0;
 
 
-            for (gc = 0; gc < dataGridView28.RowCount - 1; gc++)
+            for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
 
-                if (Convert.ToString(dataGridView28[1, gc].Value) == textBox40.Text)
+                if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    secili = gc;
-                    valid = valid + 1;
+                    secili = i;
                 }
             }
 
@@ -876,19 +872,17 @@ namespace w_panel_opr
             {
             }
             if (nbag > 90) nbag = 0;
-            int valid = 0;
-            int gc;
+            int i;
 
             int secili = 0;
 
 
-            for (gc = 0; gc < dataGridView28.RowCount - 1; gc++)
+            for (i = 0; i < dataGridView28.RowCount - 1; i++)
             {
 
-                if (Convert.ToString(dataGridView28[1, gc].Value) == textBox40.Text)
+                if (Convert.ToString(dataGridView28[1, i].Value) == textBox40.Text)
                 {
-                    secili = gc;
-                    valid = valid + 1;
+                    secili = i;
                 }
             }
 
