@@ -24,14 +24,13 @@ namespace w_panel_opr
 
             // label34 must contain a space. The part after the first space is the door name, and
             // it is what gets written to textBox63 on success.
-            String text = label34.Text;
-            int pTool = text.IndexOf(" ");
+            int boslukyeri = label34.Text.IndexOf(" ");
 
-            String vK = text.Substring(0, pTool);
-            String vB = text.Substring(pTool + 1);
+            String kapi_no = label34.Text.Substring(0, boslukyeri);
+            String kapi_ad = label34.Text.Substring(boslukyeri + 1);
 
             // A label that ends at its first space has no name, so the command is refused.
-            if (vB == "")
+            if (kapi_ad == "")
             {
                 System.Windows.Forms.MessageBox.Show(lang52);
                 return;
@@ -169,12 +168,11 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "1";
-                String text1 = label34.Text;
-                int pTool1 = text1.IndexOf(" ");
+                int boslukyeri1 = label34.Text.IndexOf(" ");
 
-                String vK1 = text1.Substring(0, pTool1);
-                String vB1 = text1.Substring(pTool1 + 1);
-                textBox63.Text = vB1;
+                String kapi_no1 = label34.Text.Substring(0, boslukyeri1);
+                String kapi_ad1 = label34.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
          
@@ -191,13 +189,12 @@ namespace w_panel_opr
                 return;
             }
 
-            String text = label35.Text;
-            int pTool = text.IndexOf(" ");
+            int boslukyeri = label35.Text.IndexOf(" ");
 
-            String vK = text.Substring(0, pTool);
-            String vB = text.Substring(pTool + 1);
+            String kapi_no = label35.Text.Substring(0, boslukyeri);
+            String kapi_ad = label35.Text.Substring(boslukyeri + 1);
 
-            if (vB == "")
+            if (kapi_ad == "")
             {
                 System.Windows.Forms.MessageBox.Show(lang52);
                 return;
@@ -314,12 +311,11 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "2";
-                String text1 = label35.Text;
-                int pTool1 = text1.IndexOf(" ");
+                int boslukyeri1 = label35.Text.IndexOf(" ");
 
-                String vK1 = text1.Substring(0, pTool1);
-                String vB1 = text1.Substring(pTool1 + 1);
-                textBox63.Text = vB1;
+                String kapi_no1 = label35.Text.Substring(0, boslukyeri1);
+                String kapi_ad1 = label35.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
          
@@ -337,13 +333,12 @@ namespace w_panel_opr
                 return;
             }
 
-            String text = label36.Text;
-            int pTool = text.IndexOf(" ");
+            int boslukyeri = label36.Text.IndexOf(" ");
 
-            String vK = text.Substring(0, pTool);
-            String vB = text.Substring(pTool + 1);
+            String kapi_no = label36.Text.Substring(0, boslukyeri);
+            String kapi_ad = label36.Text.Substring(boslukyeri + 1);
 
-            if (vB == "")
+            if (kapi_ad == "")
             {
                 System.Windows.Forms.MessageBox.Show(lang52);
                 return;
@@ -460,12 +455,11 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "3";
-                String text1 = label36.Text;
-                int pTool1 = text1.IndexOf(" ");
+                int boslukyeri1 = label36.Text.IndexOf(" ");
 
-                String vK1 = text1.Substring(0, pTool1);
-                String vB1 = text1.Substring(pTool1 + 1);
-                textBox63.Text = vB1;
+                String kapi_no1 = label36.Text.Substring(0, boslukyeri1);
+                String kapi_ad1 = label36.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
             
@@ -482,13 +476,12 @@ namespace w_panel_opr
                 return;
             }
 
-            String text = label37.Text;
-            int pTool = text.IndexOf(" ");
+            int boslukyeri = label37.Text.IndexOf(" ");
 
-            String vK = text.Substring(0, pTool);
-            String vB = text.Substring(pTool + 1);
+            String kapi_no = label37.Text.Substring(0, boslukyeri);
+            String kapi_ad = label37.Text.Substring(boslukyeri + 1);
 
-            if (vB == "")
+            if (kapi_ad == "")
             {
                 System.Windows.Forms.MessageBox.Show(lang52);
                 return;
@@ -606,12 +599,11 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "4";
-                String text1 = label37.Text;
-                int pTool1 = text1.IndexOf(" ");
+                int boslukyeri1 = label37.Text.IndexOf(" ");
 
-                String vK1 = text1.Substring(0, pTool1);
-                String vB1 = text1.Substring(pTool1 + 1);
-                textBox63.Text = vB1;
+                String kapi_no1 = label37.Text.Substring(0, boslukyeri1);
+                String kapi_ad1 = label37.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
          
@@ -775,15 +767,14 @@ namespace w_panel_opr
                             // empty.
                             if ((label75.Text != "") && (label75.Text != null))
                             {
-                                String text1 = label75.Text;
-                                int pTool1 = text1.IndexOf(" ");
+                                int boslukyeri = label75.Text.IndexOf(" ");
 
-                                String vK1 = text1.Substring(0, pTool1);
-                                String vB1 = text1.Substring(pTool1 + 1);
+                                String panel_id = label75.Text.Substring(0, boslukyeri);
+                                String panel_ad = label75.Text.Substring(boslukyeri + 1);
 
                                 for (int i1 = 0; i1 < dataGridView28.Rows.Count; i1++)
                                 {
-                                    if (vB1 == Convert.ToString(dataGridView28[3, i1].Value))
+                                    if (panel_ad == Convert.ToString(dataGridView28[3, i1].Value))
                                     {
                                         if (Convert.ToString(dataGridView28[5, i1].Value) == "4" || Convert.ToString(dataGridView28[5, i1].Value) == "" || Convert.ToString(dataGridView28[5, i1].Value) == null)
                                         {                                            
@@ -859,15 +850,14 @@ namespace w_panel_opr
                         rchmesaj.Text = lang127;
                         if ((label75.Text != "") && (label75.Text != null))
                             {
-                                String text1 = label75.Text;
-                                int pTool1 = text1.IndexOf(" ");
+                                int boslukyeri = label75.Text.IndexOf(" ");
 
-                                String vK1 = text1.Substring(0, pTool1);
-                                String vB1 = text1.Substring(pTool1 + 1);
+                                String panel_id = label75.Text.Substring(0, boslukyeri);
+                                String panel_ad = label75.Text.Substring(boslukyeri + 1);
 
                                 for (int i1 = 0; i1 < dataGridView28.Rows.Count; i1++)
                                 {
-                                    if (vB1 == Convert.ToString(dataGridView28[3, i1].Value))
+                                    if (panel_ad == Convert.ToString(dataGridView28[3, i1].Value))
                                     {
                                         if (Convert.ToString(dataGridView28[5, i1].Value) == "4" || Convert.ToString(dataGridView28[5, i1].Value) == "" || Convert.ToString(dataGridView28[5, i1].Value) == null)
                                         {

@@ -246,24 +246,22 @@ namespace w_panel_opr
         }
 
         /// <summary>
-        /// Runs whenever the logged-in user label changes. The user's row in dataGridView28
-        /// (matched by surname) decides whether door controls are shown. Authority "4" or empty
-        /// hides them all.
+        /// Runs whenever the chosen panel's label changes. The panel's row in dataGridView28
+        /// (matched by name) decides whether the controls of doors 5 to 8 are shown. A door count
+        /// of "4" or empty hides them all.
         /// </summary>
         private void label75_TextChanged(object sender, EventArgs e)
         {
             if (label75.Text == "" || label75.Text == null) goto ch;
             {
-                string kart = label75.Text;
                 // The label must contain a space, because IndexOf returns -1 without one and
-                // Substring then throws. Everything after the first space is treated as the
-                // surname.
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
+                // Substring then throws. Everything after the first space is the panel name.
+                int boslukyeri = label75.Text.IndexOf(" ");
+                string panel_id = label75.Text.Substring(0, boslukyeri);
+                string panel_ad = label75.Text.Substring(boslukyeri + 1);
                 for (int i = 0; i < dataGridView28.Rows.Count; i++)
                 {
-                    if (soyad == Convert.ToString(dataGridView28[3, i].Value))
+                    if (panel_ad == Convert.ToString(dataGridView28[3, i].Value))
                     {
                         if (Convert.ToString(dataGridView28[5, i].Value) == "4" ||
                             Convert.ToString(dataGridView28[5, i].Value) == "" ||
@@ -336,13 +334,12 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            // label115 holds the person tied to this door as "name surname". An empty surname
-            // means nobody is assigned, and nothing is sent.
-            string kart1 = label115.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            // label115 holds this door as "number name". An empty name means the panel has no
+            // such door, and nothing is sent.
+            int boslukyeri = label115.Text.IndexOf(" ");
+            string kapi_no = label115.Text.Substring(0, boslukyeri);
+            string kapi_ad = label115.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             // timer11 is paused so it does not use the connection while this command is in
             // progress. Every path after this point has to turn it back on.
@@ -415,15 +412,14 @@ namespace w_panel_opr
             try { if (tcpClient[nbag] != null) tcpClient[nbag].Close(); } catch { }
             timer11.Enabled = true;//timer calismasi baslat
             // Only successful commands are logged. textBox61 holds the door number and textBox63
-            // the surname for kapi_ac_yaz.
+            // the door name for kapi_ac_yaz.
             if (okundu == 1)
             {
                 textBox61.Text = "5";
-                string kart = label115.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label115.Text.IndexOf(" ");
+                string kapi_no1 = label115.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label115.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         fend20: ;
@@ -439,11 +435,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label116.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label116.Text.IndexOf(" ");
+            string kapi_no = label116.Text.Substring(0, boslukyeri);
+            string kapi_ad = label116.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -500,11 +495,10 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "6";
-                string kart = label116.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label116.Text.IndexOf(" ");
+                string kapi_no1 = label116.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label116.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         fend20: ;
@@ -520,11 +514,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label117.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label117.Text.IndexOf(" ");
+            string kapi_no = label117.Text.Substring(0, boslukyeri);
+            string kapi_ad = label117.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -581,11 +574,10 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "7";
-                string kart = label117.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label117.Text.IndexOf(" ");
+                string kapi_no1 = label117.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label117.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         fend20: ;
@@ -601,11 +593,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label118.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label118.Text.IndexOf(" ");
+            string kapi_no = label118.Text.Substring(0, boslukyeri);
+            string kapi_ad = label118.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -662,11 +653,10 @@ namespace w_panel_opr
             if (okundu == 1)
             {
                 textBox61.Text = "8";
-                string kart = label118.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label118.Text.IndexOf(" ");
+                string kapi_no1 = label118.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label118.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         fend20: ;
@@ -683,11 +673,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label115.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label115.Text.IndexOf(" ");
+            string kapi_no = label115.Text.Substring(0, boslukyeri);
+            string kapi_ad = label115.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -764,11 +753,10 @@ namespace w_panel_opr
                 // The log still records door "5" even though the function sent was 15. kilitle_yaz
                 // logs both locking and unlocking.
                 textBox61.Text = "5";
-                string kart = label115.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label115.Text.IndexOf(" ");
+                string kapi_no1 = label115.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label115.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
         fend20: ;
@@ -785,11 +773,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label116.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label116.Text.IndexOf(" ");
+            string kapi_no = label116.Text.Substring(0, boslukyeri);
+            string kapi_ad = label116.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -861,11 +848,10 @@ namespace w_panel_opr
             {
                 // The log records door "6" for this lock toggle.
                 textBox61.Text = "6";
-                string kart = label116.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label116.Text.IndexOf(" ");
+                string kapi_no1 = label116.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label116.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
         fend20: ;
@@ -882,11 +868,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label117.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label117.Text.IndexOf(" ");
+            string kapi_no = label117.Text.Substring(0, boslukyeri);
+            string kapi_ad = label117.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -958,11 +943,10 @@ namespace w_panel_opr
             {
                 // The log records door "7" for this lock toggle.
                 textBox61.Text = "7";
-                string kart = label117.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label117.Text.IndexOf(" ");
+                string kapi_no1 = label117.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label117.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
         fend20: ;
@@ -979,11 +963,10 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); goto fend20;
             }
-            string kart1 = label118.Text;
-            int boslukk1 = kart1.IndexOf(" ");
-            string ad1 = kart1.Substring(0, boslukk1);
-            string soyad1 = kart1.Substring(boslukk1 + 1);
-            if (soyad1 == "") { MessageBox.Show(lang52); goto fend20; }
+            int boslukyeri = label118.Text.IndexOf(" ");
+            string kapi_no = label118.Text.Substring(0, boslukyeri);
+            string kapi_ad = label118.Text.Substring(boslukyeri + 1);
+            if (kapi_ad == "") { MessageBox.Show(lang52); goto fend20; }
             int okundu = 0;
             timer11.Enabled = false;//timer calismasi
             if (nbag == -1) nbag = 0;
@@ -1055,11 +1038,10 @@ namespace w_panel_opr
             {
                 // The log records door "8" for this lock toggle.
                 textBox61.Text = "8";
-                string kart = label118.Text;
-                int boslukk = kart.IndexOf(" ");
-                string ad = kart.Substring(0, boslukk);
-                string soyad = kart.Substring(boslukk + 1);
-                textBox63.Text = soyad;
+                int boslukyeri1 = label118.Text.IndexOf(" ");
+                string kapi_no1 = label118.Text.Substring(0, boslukyeri1);
+                string kapi_ad1 = label118.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kilitle_yaz();
             }
         fend20: ;

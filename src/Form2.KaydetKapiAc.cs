@@ -615,17 +615,16 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); return; 
             }
-            string t2, s1, s2;
-            t2 = label34.Text;
+            string kapi_no, kapi_ad;
             // label34 must hold a space. If it has none, IndexOf returns -1 and Substring(0, -1)
             // throws. The text after the first space is the door name, and an empty one stops the
             // command.
-            int boslukyeri = t2.IndexOf(" ");
-            s1 = t2.Substring(0, boslukyeri);
-            s2 = t2.Substring(boslukyeri + 1);
+            int boslukyeri = label34.Text.IndexOf(" ");
+            kapi_no = label34.Text.Substring(0, boslukyeri);
+            kapi_ad = label34.Text.Substring(boslukyeri + 1);
 
 
-            if (s2=="" )
+            if (kapi_ad=="" )
             {MessageBox.Show(lang52); return ;}
             Int32 okundu = 0;
             // timer11 is held off while the socket is in use and turned back on whether the
@@ -725,12 +724,11 @@ namespace w_panel_opr
             {
                 textBox61.Text = "1";
 
-                string t21, s11, s21;
-                t21 = label34.Text;
-                int boslukyeri1 = t21.IndexOf(" ");
-                s11 = t21.Substring(0, boslukyeri1);
-                s21 = t21.Substring(boslukyeri1 + 1);
-                textBox63.Text=s21;
+                string kapi_no1, kapi_ad1;
+                int boslukyeri1 = label34.Text.IndexOf(" ");
+                kapi_no1 = label34.Text.Substring(0, boslukyeri1);
+                kapi_ad1 = label34.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text=kapi_ad1;
                 kapi_ac_yaz();
             }
         }
@@ -742,14 +740,13 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); return;
             }
-            string t2, s1, s2;
-            t2 = label35.Text;
-            int boslukyeri = t2.IndexOf(" ");
-            s1 = t2.Substring(0, boslukyeri);
-            s2 = t2.Substring(boslukyeri + 1);
+            string kapi_no, kapi_ad;
+            int boslukyeri = label35.Text.IndexOf(" ");
+            kapi_no = label35.Text.Substring(0, boslukyeri);
+            kapi_ad = label35.Text.Substring(boslukyeri + 1);
 
 
-            if (s2 == "")
+            if (kapi_ad == "")
             { MessageBox.Show(lang52); return; }
             Int32 okundu = 0;
             timer11.Enabled = false;
@@ -837,12 +834,11 @@ namespace w_panel_opr
             {
                 textBox61.Text = "2";
 
-                string t21, s11, s21;
-                t21 = label35.Text;
-                int boslukyeri1 = t21.IndexOf(" ");
-                s11 = t21.Substring(0, boslukyeri1);
-                s21 = t21.Substring(boslukyeri1 + 1);
-                textBox63.Text = s21;
+                string kapi_no1, kapi_ad1;
+                int boslukyeri1 = label35.Text.IndexOf(" ");
+                kapi_no1 = label35.Text.Substring(0, boslukyeri1);
+                kapi_ad1 = label35.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         }
@@ -852,14 +848,13 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang51); return;
             }
-            string t2, s1, s2;
-            t2 = label36.Text;
-            int boslukyeri = t2.IndexOf(" ");
-            s1 = t2.Substring(0, boslukyeri);
-            s2 = t2.Substring(boslukyeri + 1);
+            string kapi_no, kapi_ad;
+            int boslukyeri = label36.Text.IndexOf(" ");
+            kapi_no = label36.Text.Substring(0, boslukyeri);
+            kapi_ad = label36.Text.Substring(boslukyeri + 1);
 
 
-            if (s2 == "")
+            if (kapi_ad == "")
             { MessageBox.Show(lang52); return; }
             Int32 okundu = 0;
             timer11.Enabled = false;
@@ -949,12 +944,11 @@ namespace w_panel_opr
             {
                 textBox61.Text = "3";
 
-                string t21, s11, s21;
-                t21 = label36.Text;
-                int boslukyeri1 = t21.IndexOf(" ");
-                s11 = t21.Substring(0, boslukyeri1);
-                s21 = t21.Substring(boslukyeri1 + 1);
-                textBox63.Text = s21;
+                string kapi_no1, kapi_ad1;
+                int boslukyeri1 = label36.Text.IndexOf(" ");
+                kapi_no1 = label36.Text.Substring(0, boslukyeri1);
+                kapi_ad1 = label36.Text.Substring(boslukyeri1 + 1);
+                textBox63.Text = kapi_ad1;
                 kapi_ac_yaz();
             }
         }
