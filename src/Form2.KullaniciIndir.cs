@@ -251,16 +251,16 @@ namespace w_panel_opr
         /// </summary>
         private void btnkaydetkullanici_Click(object sender, EventArgs e)
         {
-            using (var psqlConnection = new SqlCeConnection(conString))
+            using (var conn = new SqlCeConnection(conString))
             {
-                psqlConnection.Open();
+                conn.Open();
                 // RowCount - 1 skips the new-row placeholder. A row without a name or password
                 // stops the whole save at that point, and rows before it stay saved.
                 for (int i = 0; i < dataGridView25.RowCount - 1; i++)
                 {
                     if (dataGridView25[1, i].Value == null || dataGridView25[0, i].Value == null)
                     {
-                        psqlConnection.Close();
+                        conn.Close();
                         MessageBox.Show(lang42);
                         olumsuz11();
                         return;
@@ -287,7 +287,7 @@ namespace w_panel_opr
                     // The account named "admin" is always saved with every flag set, whatever its
                     // checkboxes show.
                     if (Convert.ToString(dataGridView25[0, i].Value) == "admin") str = "11111111111111111111";
-                    using (var usercommand = new SqlCeCommand("INSERT INTO kullanici(kullanici,sifre,tarih,sistemler,aciklama) VALUES (@kullanici,@sifre,@tarih,@sistemler,@aciklama)", psqlConnection))
+                    using (var usercommand = new SqlCeCommand("INSERT INTO kullanici(kullanici,sifre,tarih,sistemler,aciklama) VALUES (@kullanici,@sifre,@tarih,@sistemler,@aciklama)", conn))
                     {
                         usercommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value);
                         usercommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value);
@@ -299,7 +299,7 @@ namespace w_panel_opr
                         // When it is still there, the update leaves sifre unchanged. Any other
                         // text replaces the stored password. Any other insert error is shown and
                         // the row is not reported as saved.
-                        try { usercommand.ExecuteNonQuery(); } catch (SqlCeException p) { if (p.NativeError == 25016) { if (dataGridView25[1, i].Value == "******") { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler  WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } else { using (var userinsertcommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler , sifre = @sifre WHERE kullanici = @kullanici", psqlConnection)) { userinsertcommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userinsertcommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userinsertcommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userinsertcommand.Parameters.AddWithValue("@sistemler", str); try { userinsertcommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } } else { MessageBox.Show("INS " + p.NativeError.ToString()); olumsuz11(); continue; } }
+                        try { usercommand.ExecuteNonQuery(); } catch (SqlCeException p) { if (p.NativeError == 25016) { if (dataGridView25[1, i].Value == "******") { using (var userupdatecommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler  WHERE kullanici = @kullanici", conn)) { userupdatecommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userupdatecommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userupdatecommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userupdatecommand.Parameters.AddWithValue("@sistemler", str); try { userupdatecommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } else { using (var userupdatecommand = new SqlCeCommand("UPDATE kullanici SET  aciklama = @aciklama , sistemler = @sistemler , sifre = @sifre WHERE kullanici = @kullanici", conn)) { userupdatecommand.Parameters.AddWithValue("@kullanici", dataGridView25[0, i].Value); userupdatecommand.Parameters.AddWithValue("@sifre", dataGridView25[1, i].Value); userupdatecommand.Parameters.AddWithValue("@aciklama", Convert.ToString(dataGridView25[15, i].Value)); userupdatecommand.Parameters.AddWithValue("@sistemler", str); try { userupdatecommand.ExecuteNonQuery(); } catch (SqlCeException v) { MessageBox.Show("UPD " + v.NativeError.ToString()); } } } } else { MessageBox.Show("INS " + p.NativeError.ToString()); olumsuz11(); continue; } }
                         rchmesaj.Text = lang120;
                         timer17.Enabled = true;
                         rchmesaj.Visible = true;
@@ -308,7 +308,7 @@ namespace w_panel_opr
                         olumlu11();
                     }
                 }
-                psqlConnection.Close();
+                conn.Close();
                 // The grid is rebuilt from the database so it shows what was actually stored, with
                 // passwords masked again.
                 dataGridView25.Rows.Clear();
@@ -323,12 +323,12 @@ namespace w_panel_opr
         void kullanici_oku()
         {
             dataGridView25.Rows.Clear();
-            using (var psqlConnection = new SqlCeConnection(conString))
+            using (var conn = new SqlCeConnection(conString))
             {
-                psqlConnection.Open();
-                using (var calismalarpf = new SqlCeCommand("SELECT kullanici,sifre,tarih,sistemler,aciklama FROM KULLANICI order by kullanici", psqlConnection))
+                conn.Open();
+                using (var cmd = new SqlCeCommand("SELECT kullanici,sifre,tarih,sistemler,aciklama FROM KULLANICI order by kullanici", conn))
                 {
-                    SqlCeDataReader dr = calismalarpf.ExecuteReader();
+                    SqlCeDataReader dr = cmd.ExecuteReader();
                     int j = 0;
 
                     while (dr.Read())
@@ -355,7 +355,7 @@ namespace w_panel_opr
                     }
                     dr.Close();
                 }
-                psqlConnection.Close();
+                conn.Close();
             }
         }
 
@@ -375,15 +375,15 @@ namespace w_panel_opr
                     }
                     else
                     {
-                        using (var psqlConnection = new SqlCeConnection(conString))
+                        using (var conn = new SqlCeConnection(conString))
                         {
-                            psqlConnection.Open();
-                            using (var calismalarpf = new SqlCeCommand("DELETE from kullanici where kullanici=@kullanici and kullanici != 'admin'", psqlConnection))
+                            conn.Open();
+                            using (var cmd = new SqlCeCommand("DELETE from kullanici where kullanici=@kullanici and kullanici != 'admin'", conn))
                             {
-                                calismalarpf.Parameters.AddWithValue("@kullanici", dataGridView25[0, j].Value);
-                                try { calismalarpf.ExecuteNonQuery(); } catch (SqlCeException ex) { MessageBox.Show("delete user "+ ex.NativeError.ToString()); }
+                                cmd.Parameters.AddWithValue("@kullanici", dataGridView25[0, j].Value);
+                                try { cmd.ExecuteNonQuery(); } catch (SqlCeException ex) { MessageBox.Show("delete user "+ ex.NativeError.ToString()); }
                             }
-                            psqlConnection.Close();
+                            conn.Close();
                         }
                         dataGridView25.Rows.RemoveAt(j);
                     }
