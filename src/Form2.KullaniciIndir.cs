@@ -464,7 +464,7 @@ namespace w_panel_opr
             listBox12.Items.Clear();
             Byte ozel = 0;
             int pos_map = 0;
-            int iym;
+            int kontor;
             int cihazid = Convert.ToInt16(kahveid);
 
             ethtx9[0] = 119;
@@ -593,21 +593,21 @@ namespace w_panel_opr
                     byte ay = data[i];
                     byte yil = data[i + 2];
 
-                    byte snd = data[i + 5];
+                    byte saniye = data[i + 5];
 
                     byte zto16 = data[i + 6];
                     byte zto8 = data[i + 7];
                     byte zto = data[i + 8];
                     byte zt = data[i + 9];
 
-                    byte ziyadr = data[i + 15];
-                    byte ziykap = data[i + 14];
+                    byte kontor_yuksek = data[i + 15];
+                    byte kontor_dusuk = data[i + 14];
 
-                    byte onislem = data[i + 11];
-                    byte saniye = data[i + 13];
-                    byte sonislemadr = data[i + 10];
+                    byte okuyucu = data[i + 11];
+                    byte para_yuksek = data[i + 13];
+                    byte terminal = data[i + 10];
 
-                    byte sonislemkap = data[i + 12];
+                    byte para_dusuk = data[i + 12];
 
                     // Records that are all zero or all 0xFF in the date and time bytes are
                     // skipped. These are the two fill patterns that carry no event.
@@ -618,9 +618,9 @@ namespace w_panel_opr
                     pos_map = 0;
                     // The flags are taken from the raw byte before it is reduced to its low
                     // nibble. 0x40 takes priority over 0x80, and 0x80 over 0x20. So 0xC3 gives
-                    // pos_map 2 and onislem 3.
-                    ozel = onislem;
-                    onislem = Convert.ToByte(Convert.ToInt16(onislem) % 16);
+                    // pos_map 2 and okuyucu 3.
+                    ozel = okuyucu;
+                    okuyucu = Convert.ToByte(okuyucu % 16);
                     if ((ozel & 0x40) == 0x40)
                     {
                         pos_map = 2;
@@ -697,32 +697,32 @@ namespace w_panel_opr
                         case "12": pad = "000000000000"; mifa %= 1000000000000; break;
                         case "13": pad = "0000000000000"; mifa %= 10000000000000; break;
                     }
-                    iym = 0;
+                    kontor = 0;
                     // The two bytes form a 16-bit value. 0xFFFF is treated as empty and shown as
                     // 0.
-                    iym = ziyadr * 256 + ziykap;
-                    if (iym == 65535) iym = 0;
+                    kontor = kontor_yuksek * 256 + kontor_dusuk;
+                    if (kontor == 65535) kontor = 0;
 
-                    double sadr;
-                    sadr = 0;
+                    double para;
+                    para = 0;
                     // The value is in tenths. Bytes 0x01, 0x2C give 300, which is shown as 30.
                     // 0xFFFF is treated as empty.
-                    sadr = saniye * 256 + sonislemkap;
-                    if (sadr == 65535) sadr = 0;
-                    sadr = sadr / 10;
+                    para = para_yuksek * 256 + para_dusuk;
+                    if (para == 65535) para = 0;
+                    para = para / 10;
 
                     // radioButton13 only decides whether seconds appear in listBox5. listBox7 and
                     // listBox12 always include them, and listBox12 also appends pos_map.
                     if (radioButton13.Checked)
                     {
-                        listBox5.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + snd.ToString("00") + "  " + mifa.ToString(pad) + "  " + onislem.ToString("00") + "  " + sonislemadr.ToString("00") + "  " + iym.ToString().PadLeft(5) + "  " + sadr.ToString().PadLeft(7));
+                        listBox5.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + saniye.ToString("00") + "  " + mifa.ToString(pad) + "  " + okuyucu.ToString("00") + "  " + terminal.ToString("00") + "  " + kontor.ToString().PadLeft(5) + "  " + para.ToString().PadLeft(7));
                     }
                     else
                     {
-                        listBox5.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + "  " + mifa.ToString(pad) + "  " + onislem.ToString("00") + "  " + sonislemadr.ToString("00") + "  " + iym.ToString().PadLeft(5) + "  " + sadr.ToString().PadLeft(7));
+                        listBox5.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + "  " + mifa.ToString(pad) + "  " + okuyucu.ToString("00") + "  " + terminal.ToString("00") + "  " + kontor.ToString().PadLeft(5) + "  " + para.ToString().PadLeft(7));
                     }
-                    listBox7.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + snd.ToString("00") + "  " + migm.ToString(padt) + "  " + onislem.ToString("00") + "  " + sonislemadr.ToString("00") + "  " + iym.ToString().PadLeft(5) + "  " + sadr.ToString().PadLeft(7));
-                    listBox12.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + snd.ToString("00") + "  " + migm.ToString(padt) + "  " + onislem.ToString("00") + "  " + sonislemadr.ToString("00") + "  " + iym.ToString().PadLeft(5) + "  " + sadr.ToString().PadLeft(7) + "  " + pos_map);
+                    listBox7.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + saniye.ToString("00") + "  " + migm.ToString(padt) + "  " + okuyucu.ToString("00") + "  " + terminal.ToString("00") + "  " + kontor.ToString().PadLeft(5) + "  " + para.ToString().PadLeft(7));
+                    listBox12.Items.Add(ay.ToString("00") + "-" + mday.ToString("00") + "-20" + yil.ToString("00") + "  " + saat.ToString("00") + ":" + dakika.ToString("00") + ":" + saniye.ToString("00") + "  " + migm.ToString(padt) + "  " + okuyucu.ToString("00") + "  " + terminal.ToString("00") + "  " + kontor.ToString().PadLeft(5) + "  " + para.ToString().PadLeft(7) + "  " + pos_map);
                     // The first decoded record seeds both pickers to its own day. Later records
                     // only widen the range, so the pickers end up covering the earliest to the
                     // latest event day.
