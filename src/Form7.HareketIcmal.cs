@@ -119,11 +119,11 @@ namespace w_panel_opr
 
                 Int64 kno = 0;
 
-                int ter1_id = 0;
-                int ter2_id = 0;
-                int ter3_id = 0;
-                int ter4_id = 0;
-                int ter5_id = 0;
+                int terminal_filtre = 0;
+                int giris_rd = 0;
+                int g_kapi = 0;
+                int cikis_id = 0;
+                int cikis_rd = 0;
                 int giris_id = 0;
                 post = "";
                 kno = 0;
@@ -151,16 +151,16 @@ namespace w_panel_opr
                     blm[j] = "0";
                 }
                 a = 0;
-                // ter1_id is the on/off switch (@k_id) for the terminal filter: 1 when any row
+                // terminal_filtre is the on/off switch (@k_id) for the terminal filter: 1 when any row
                 // is checked, terminal 0 included, and 0 when nothing is checked.
                 for (int j = 0; j < form2.dataGridView9.RowCount; ++j)
                 {
                     if (Convert.ToBoolean(form2.dataGridView9[0, j].Value) && form2.dataGridView9[1, j].Value != null)
                     {
-                        ter1_id = 1;
+                        terminal_filtre = 1;
                     }
                 }
-                if (ter1_id != 0)
+                if (terminal_filtre != 0)
                 {
                     for (int j = 0; j < form2.dataGridView9.RowCount; ++j)
                     {
@@ -302,23 +302,23 @@ namespace w_panel_opr
                 // Each checked door contributes two (terminal, reader) pairs: the entry pair, then
                 // the exit pair. A matching kapi row therefore uses two of the 50 slots, which
                 // gives room for 25 pairs of entry and exit; later doors are dropped, as terminals
-                // past the 25th are. ter3_id, the last checked door, is
+                // past the 25th are. g_kapi, the last checked door, is
                 // the @k_kapi switch. Door number 0 leaves the door filter off.
                 for (int j = 0; j < form2.dataGridView8.RowCount; ++j)
                 {
                     if (Convert.ToBoolean(form2.dataGridView8[0, j].Value) && form2.dataGridView8[1, j].Value != null)
                     {
-                        ter3_id = (System.Convert.ToInt16(form2.dataGridView8[1, j].Value));
+                        g_kapi = (System.Convert.ToInt16(form2.dataGridView8[1, j].Value));
                         using (SqlCeCommand cmd1 = new SqlCeCommand("SELECT giris_id,giris_rd,cikis_id,cikis_rd FROM kapi where kapi = @kapi ", con))
                         {
-                            cmd1.Parameters.AddWithValue("@kapi", ter3_id);
+                            cmd1.Parameters.AddWithValue("@kapi", g_kapi);
                             using (SqlCeDataReader reader1 = cmd1.ExecuteReader())
                             while (b < 50 && reader1.Read())
                             {
                                 giris_id = System.Convert.ToInt16(reader1[0].ToString());
-                                ter2_id = System.Convert.ToInt16(reader1[1].ToString());
-                                ter4_id = System.Convert.ToInt16(reader1[2].ToString());
-                                ter5_id = System.Convert.ToInt16(reader1[3].ToString());
+                                giris_rd = System.Convert.ToInt16(reader1[1].ToString());
+                                cikis_id = System.Convert.ToInt16(reader1[2].ToString());
+                                cikis_rd = System.Convert.ToInt16(reader1[3].ToString());
                                 // Within a slot, the id and the reader value must stay paired at
                                 // the same index. The query matches term_id and reader_id together
                                 // per slot, so writing them out of step would pair a terminal with
@@ -352,16 +352,16 @@ namespace w_panel_opr
                     cmd.Parameters.AddWithValue("@kartno", k_kart_grup);
                     cmd.Parameters.AddWithValue("@tarih1", bastarih);
                     cmd.Parameters.AddWithValue("@tarih2", bittarih);
-                    cmd.Parameters.AddWithValue("@k_id", ter1_id);
+                    cmd.Parameters.AddWithValue("@k_id", terminal_filtre);
                     cmd.Parameters.AddWithValue("@k_kart_grup", kart_grup);
-                    cmd.Parameters.AddWithValue("@k_kapi", ter3_id);
+                    cmd.Parameters.AddWithValue("@k_kapi", g_kapi);
                     // @k_kapino and @k_girisid through @k_cikisrd do not appear in the query text.
                     // The door filter uses only the @k_idN and @k_rdN slots.
-                    cmd.Parameters.AddWithValue("@k_kapino", ter3_id);
+                    cmd.Parameters.AddWithValue("@k_kapino", g_kapi);
                     cmd.Parameters.AddWithValue("@k_girisid", giris_id);
-                    cmd.Parameters.AddWithValue("@k_girisrd", ter2_id);
-                    cmd.Parameters.AddWithValue("@k_cikisid", ter4_id);
-                    cmd.Parameters.AddWithValue("@k_cikisrd", ter5_id);
+                    cmd.Parameters.AddWithValue("@k_girisrd", giris_rd);
+                    cmd.Parameters.AddWithValue("@k_cikisid", cikis_id);
+                    cmd.Parameters.AddWithValue("@k_cikisrd", cikis_rd);
                     cmd.Parameters.AddWithValue("@sa1", saat1);
                     cmd.Parameters.AddWithValue("@sa2", saat2);
                     cmd.Parameters.AddWithValue("@sa3", saat3);

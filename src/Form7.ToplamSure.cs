@@ -97,7 +97,7 @@ namespace w_panel_opr
                 count1 = 0;
                 Double sum1 = 0;
 
-                int num = 0;
+                int terminal_filtre = 0;
                 Int64 k_number1 = 0;
                 Int64 k_number = 0;
                 string k_number_2 = "";
@@ -152,17 +152,17 @@ namespace w_panel_opr
                     temp_rd[k] = 0;
                 }
 
-                // num only switches the terminal clause on (1, some row checked, terminal 0
+                // terminal_filtre only switches the terminal clause on (1, some row checked, terminal 0
                 // included) or off (0).
                 for (int i = 0; i < form2.dataGridView9.RowCount; i++)
                 {
                     if (Convert.ToBoolean(form2.dataGridView9[0, i].Value) && form2.dataGridView9[1, i].Value != null)
                     {
-                        num = 1;
+                        terminal_filtre = 1;
                     }
                 }
 
-                if (num != 0)
+                if (terminal_filtre != 0)
                 {
                     for (int i = 0; i < form2.dataGridView9.RowCount; i++)
                     {
@@ -364,7 +364,7 @@ namespace w_panel_opr
                     cmd11.Parameters.AddWithValue("@kartno", t_k_number);
                     cmd11.Parameters.AddWithValue("@tarih1", dt1);
                     cmd11.Parameters.AddWithValue("@tarih2", dt2);
-                    cmd11.Parameters.AddWithValue("@k_id", num);
+                    cmd11.Parameters.AddWithValue("@k_id", terminal_filtre);
                     cmd11.Parameters.AddWithValue("@id1", term_id);
                     cmd11.Parameters.AddWithValue("@id2", term_id2);
                     cmd11.Parameters.AddWithValue("@id3", term_id3);
