@@ -112,10 +112,9 @@ namespace w_panel_opr
                         yemek_kod = "0000000000000";
                         break;
                 }
-                string post = new string('0', 256);
                 // This is a presence map indexed by terminal id, 0 to 255 as a pass record carries
                 // it: a '1' at index n means terminal n is checked.
-                char[] id_no = post.ToCharArray();
+                char[] secili_terminal = new string('0', 256).ToCharArray();
 
                 Int64 kno = 0;
 
@@ -125,7 +124,6 @@ namespace w_panel_opr
                 int cikis_id = 0;
                 int cikis_rd = 0;
                 int giris_id = 0;
-                post = "";
                 kno = 0;
                 k_kredi = 0;
                 k_müsteh = 0;
@@ -168,19 +166,18 @@ namespace w_panel_opr
                         {
                             // Unlike the loop above, this loop has no null check. A checked row
                             // with an empty id cell converts to 0 and marks index 0.
-                            int id = System.Convert.ToInt32(form2.dataGridView9[1, j].Value);
-                            id_no[id] = '1';
+                            int terminal_no = System.Convert.ToInt32(form2.dataGridView9[1, j].Value);
+                            secili_terminal[terminal_no] = '1';
                         }
                     }
 
-                    post = "";
                     int d1 = 0;
                     // Collects the marked ids in ascending order into id1..id25. Ids beyond the
                     // 25th are dropped. Slots that get no id keep the value 0 and are still sent
                     // as @idN values.
-                    for (int j = 0; j < id_no.Length; j++)
+                    for (int j = 0; j < secili_terminal.Length; j++)
                     {
-                        if (id_no[j].ToString() == "1")
+                        if (secili_terminal[j] == '1')
                         {
                             d1++;
                             if (d1 == 1)

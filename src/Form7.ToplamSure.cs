@@ -92,8 +92,7 @@ namespace w_panel_opr
 
                 // One character per terminal number from 0 to 255, the byte a pass record carries.
                 // A '1' marks a checked terminal.
-                string s = new string('0', 256);
-                char[] letters = s.ToCharArray();
+                char[] secili_terminal = new string('0', 256).ToCharArray();
                 count1 = 0;
                 Double sum1 = 0;
 
@@ -169,20 +168,19 @@ namespace w_panel_opr
                         if (Convert.ToBoolean(form2.dataGridView9[0, i].Value))
                         {
                             g_kapi = Convert.ToInt32(form2.dataGridView9[1, i].Value);
-                            // The terminal number is used directly as an index into letters. A
+                            // The terminal number is used directly as an index into secili_terminal. A
                             // terminal checked twice is counted once.
-                            letters[g_kapi] = '1';
+                            secili_terminal[g_kapi] = '1';
                         }
                     }
 
-                    s = "";
                     int toplam1 = 0;
                     // Scanning upward hands the checked terminals to term_id through term_id25 in
                     // ascending order. Only the first 25 reach the query, and the unused slots
                     // stay 0.
-                    for (int k = 0; k < letters.Length; k++)
+                    for (int k = 0; k < secili_terminal.Length; k++)
                     {
-                        if (letters[k].ToString() == "1")
+                        if (secili_terminal[k] == '1')
                         {
                             toplam1++;
                             switch (toplam1)
