@@ -127,7 +127,7 @@ namespace w_panel_opr
                 kno = 0;
                 k_kredi = 0;
                 k_müsteh = 0;
-                Int64 k_kart_grup = 0;
+                Int64 kart_filtre = 0;
                 Int64 kart_grup = 0;
                 string bolum = "";
                 int id1 = 0, id2 = 0, id3 = 0, id4 = 0, id5 = 0, id6 = 0, id7 = 0, id8 = 0, id9 = 0, id10 = 0, id11 = 0, id12 = 0, id13 = 0, id14 = 0, id15 = 0, id16 = 0, id17 = 0, id18 = 0, id19 = 0, id20 = 0, id21 = 0, id22 = 0, id23 = 0, id24 = 0, id25 = 0;
@@ -235,7 +235,7 @@ namespace w_panel_opr
                 }
 
                 a = 0;
-                // This grid supplies the linked-card filter. k_kart_grup ends up as the last
+                // This grid supplies the linked-card filter. kart_filtre ends up as the last
                 // checked value and becomes the @kartno switch. Only the first 10 checked values
                 // reach @k_kart1..10. Later ones still update the switch, but they are not part of
                 // the IN list.
@@ -243,7 +243,7 @@ namespace w_panel_opr
                 {
                     if (Convert.ToBoolean(form2.dataGridView10[0, j].Value) && form2.dataGridView10[1, j].Value != null)
                     {
-                        k_kart_grup = (System.Convert.ToInt64(form2.dataGridView10[1, j].Value));
+                        kart_filtre = (System.Convert.ToInt64(form2.dataGridView10[1, j].Value));
                         if (a > 9)
                         {
                         }
@@ -346,7 +346,7 @@ namespace w_panel_opr
                     // Every placeholder in the SQL must have a parameter here. SQL Server Compact
                     // rejects a command that has an unbound parameter. Extra parameters that the
                     // text never mentions are still added.
-                    cmd.Parameters.AddWithValue("@kartno", k_kart_grup);
+                    cmd.Parameters.AddWithValue("@kartno", kart_filtre);
                     cmd.Parameters.AddWithValue("@tarih1", bastarih);
                     cmd.Parameters.AddWithValue("@tarih2", bittarih);
                     cmd.Parameters.AddWithValue("@k_id", terminal_filtre);

@@ -100,13 +100,13 @@ namespace w_panel_opr
                 Int64 k_number1 = 0;
                 Int64 k_number = 0;
                 string k_number_2 = "";
-                Int64 t_k_number = 0;
+                Int64 kart_filtre = 0;
                 Int64 t_k_number1 = 0;
                 string r_ad = "";
                 int r_durum = 0;
                 int r_saat = 0;
                 int r_saat1 = 0;
-                int flag1 = 0;
+                int ilk_satir_okundu = 0;
                 int term_id = 0;
                 int term_id2 = 0;
                 int term_id3 = 0;
@@ -272,12 +272,12 @@ namespace w_panel_opr
                 {
                     if (Convert.ToBoolean(form2.dataGridView10[0, i].Value) && form2.dataGridView10[1, i].Value != null)
                     {
-                        t_k_number = Convert.ToInt64(form2.dataGridView10[1, i].Value);
+                        kart_filtre = Convert.ToInt64(form2.dataGridView10[1, i].Value);
                         i = form2.dataGridView10.RowCount;
                     }
                 }
 
-                if (t_k_number != 0)
+                if (kart_filtre != 0)
                 {
                     // Called only when a card filter is active.
                     kart_ek_oku();
@@ -359,7 +359,7 @@ namespace w_panel_opr
                                                         "and (@k_kapi=0 or (@k_id1=term_id and @k_rd1=reader_id) or (@k_id2=term_id and @k_rd2=reader_id) or (@k_id3=term_id and @k_rd3=reader_id) or (@k_id4=term_id and @k_rd4=reader_id) or (@k_id5=term_id and @k_rd5=reader_id)or (@k_id6=term_id and @k_rd6=reader_id) or (@k_id7=term_id and @k_rd7=reader_id) or (@k_id8=term_id and @k_rd8=reader_id) or (@k_id9=term_id and @k_rd9=reader_id) or (@k_id10=term_id and @k_rd10=reader_id) or (@k_id11=term_id and @k_rd11=reader_id) or (@k_id12=term_id and @k_rd12=reader_id) or (@k_id13=term_id and @k_rd13=reader_id) or (@k_id14=term_id and @k_rd14=reader_id) or (@k_id15=term_id and @k_rd15=reader_id) or (@k_id16=term_id and @k_rd16=reader_id)or (@k_id17=term_id and @k_rd17=reader_id)or (@k_id18=term_id and @k_rd18=reader_id)or (@k_id19=term_id and @k_rd19=reader_id)or (@k_id20=term_id and @k_rd20=reader_id)or (@k_id21=term_id and @k_rd21=reader_id)or (@k_id22=term_id and @k_rd22=reader_id)or (@k_id23=term_id and @k_rd23=reader_id)or (@k_id24=term_id and @k_rd24=reader_id)or (@k_id25=term_id and @k_rd25=reader_id)or (@k_id26=term_id and @k_rd26=reader_id)or (@k_id27=term_id and @k_rd27=reader_id)or (@k_id28=term_id and @k_rd28=reader_id)or (@k_id29=term_id and @k_rd29=reader_id)or (@k_id30=term_id and @k_rd30=reader_id)or (@k_id31=term_id and @k_rd31=reader_id)or (@k_id32=term_id and @k_rd32=reader_id)or (@k_id33=term_id and @k_rd33=reader_id)or (@k_id34=term_id and @k_rd34=reader_id)or (@k_id35=term_id and @k_rd35=reader_id)or (@k_id36=term_id and @k_rd36=reader_id)or (@k_id37=term_id and @k_rd37=reader_id)or (@k_id38=term_id and @k_rd38=reader_id)or (@k_id39=term_id and @k_rd39=reader_id)or (@k_id40=term_id and @k_rd40=reader_id)or (@k_id41=term_id and @k_rd41=reader_id)or (@k_id42=term_id and @k_rd42=reader_id)or (@k_id43=term_id and @k_rd43=reader_id)or (@k_id44=term_id and @k_rd44=reader_id)or (@k_id45=term_id and @k_rd45=reader_id)or (@k_id46=term_id and @k_rd46=reader_id)or (@k_id47=term_id and @k_rd47=reader_id)or (@k_id48=term_id and @k_rd48=reader_id)or (@k_id49=term_id and @k_rd49=reader_id)or (@k_id50=term_id and @k_rd50=reader_id)) " +
                                                        "and (gir_cik=1 or gir_cik=2) order by kartno,tarih", con))
                 {
-                    cmd11.Parameters.AddWithValue("@kartno", t_k_number);
+                    cmd11.Parameters.AddWithValue("@kartno", kart_filtre);
                     cmd11.Parameters.AddWithValue("@tarih1", dt1);
                     cmd11.Parameters.AddWithValue("@tarih2", dt2);
                     cmd11.Parameters.AddWithValue("@k_id", terminal_filtre);
@@ -532,7 +532,7 @@ namespace w_panel_opr
                         }
 
                         temp_for_k = 0;
-                        if (t_k_number != 0)
+                        if (kart_filtre != 0)
                         {
                             for (int i = 0; i < form2.dataGridView33.RowCount; i++)
                             {
@@ -548,12 +548,12 @@ namespace w_panel_opr
                         }
 
                         k_number = Convert.ToInt64(r11[0].ToString());
-                        // Runs only for the first row that passes the filters. flag1 is never
+                        // Runs only for the first row that passes the filters. ilk_satir_okundu is never
                         // cleared within a call, so every later card starts at the kartno change
                         // below.
-                        if (flag1 == 0)
+                        if (ilk_satir_okundu == 0)
                         {
-                            flag1 = 1;
+                            ilk_satir_okundu = 1;
                             count1 = 0;
                             k_number1 = k_number;
                             bitis = Convert.ToDateTime(r11[3]);
