@@ -60,13 +60,10 @@ namespace w_panel_opr
                     saat2 = "23:59";
                     saat3 = "00:00";
                 }
-                string k_müstehak = "";
-                string k_Kredi = "";
                 Int64 k_kredi = 0;
                 Int64 toplam_kredi = 0;
                 double k_müsteh = 0;
                 double toplam_müsteh = 0;
-                int i = 0;
                 int y = 0;
                 string yemek_kod = "00000";
                 // This value is set here but never read later in the method.
@@ -116,15 +113,12 @@ namespace w_panel_opr
                 // it: a '1' at index n means terminal n is checked.
                 char[] secili_terminal = new string('0', 256).ToCharArray();
 
-                Int64 kno = 0;
-
                 int terminal_filtre = 0;
                 int giris_rd = 0;
                 int g_kapi = 0;
                 int cikis_id = 0;
                 int cikis_rd = 0;
                 int giris_id = 0;
-                kno = 0;
                 k_kredi = 0;
                 k_müsteh = 0;
                 Int64 kart_filtre = 0;

@@ -23,11 +23,8 @@ namespace w_panel_opr
                 DateTime dt2 = form2.dateTimePicker4.Value;
                 String k_bas_tar = "";
                 String k_bs_tr = "";
-                int c_number = 0;
                 int count1 = 0;
-                int satir99 = 0;
                 Double top_satir99 = 0;
-                Double top_satir99_1 = 0;
                 int c_start_hour = 0;
                 int c_end_hour = 0;
                 // Subtracting equal times gives a zero TimeSpan. ts2 accumulates a card's total,
@@ -40,7 +37,6 @@ namespace w_panel_opr
 
                 // Convert.ToDateTime on a time-only string gives midnight of the current date.
                 // These values serve as placeholders until the first pairing sets them.
-                DateTime baslangic = Convert.ToDateTime("00:00", enGB);
                 DateTime bitis = Convert.ToDateTime("00:00", enGB);
                 DateTime bitis_1 = Convert.ToDateTime("00:00", enGB);
                 DateTime gir_tarih = Convert.ToDateTime("00:00", enGB);
@@ -104,7 +100,6 @@ namespace w_panel_opr
                 Int64 t_k_number1 = 0;
                 string r_ad = "";
                 int r_durum = 0;
-                int r_saat = 0;
                 int r_saat1 = 0;
                 int ilk_satir_okundu = 0;
                 int term_id = 0;
