@@ -45,17 +45,17 @@ namespace w_panel_opr
                 string saat2 = form2.textBox11.Text;
                 string saat3 = form2.textBox10.Text;
                 string saat4 = form2.textBox11.Text;
-                System.DateTime b1, b2;
+                System.DateTime bas_saat, bit_saat;
                 // These parsed times are only used to tell whether the window crosses midnight.
                 // Text that enGB cannot parse as a time throws a FormatException before any query
                 // runs.
-                b1 = (System.Convert.ToDateTime(form2.textBox10.Text, enGB));
-                b2 = (System.Convert.ToDateTime(form2.textBox11.Text, enGB));
+                bas_saat = System.Convert.ToDateTime(form2.textBox10.Text, enGB);
+                bit_saat = System.Convert.ToDateTime(form2.textBox11.Text, enGB);
                 // An end time earlier than the start means an overnight window, which is split
                 // into two ranges. For 22:00-06:00 the ranges become 22:00-23:59 (saat1..saat2)
                 // and 00:00-06:00 (saat3..saat4). When the end is not earlier, both ranges equal
                 // the box values, so the second OR branch in the query repeats the first.
-                if (b2 < b1)
+                if (bit_saat < bas_saat)
                 {
                     saat2 = "23:59";
                     saat3 = "00:00";
@@ -237,12 +237,12 @@ namespace w_panel_opr
                 {
                     if (Convert.ToBoolean(form2.dataGridView10[0, j].Value) && form2.dataGridView10[1, j].Value != null)
                     {
-                        kart_filtre = (System.Convert.ToInt64(form2.dataGridView10[1, j].Value));
+                        kart_filtre = System.Convert.ToInt64(form2.dataGridView10[1, j].Value);
                         if (a > 9)
                         {
                         }
                         else
-                            k_kart[a] = (System.Convert.ToInt64(form2.dataGridView10[1, j].Value));
+                            k_kart[a] = System.Convert.ToInt64(form2.dataGridView10[1, j].Value);
                         a++;
                     }
                 }
@@ -255,12 +255,12 @@ namespace w_panel_opr
                 {
                     if (Convert.ToBoolean(form2.dataGridView11[0, j].Value) && form2.dataGridView11[1, j].Value != null)
                     {
-                        kart_grup = (System.Convert.ToInt64(form2.dataGridView11[1, j].Value));
+                        kart_grup = System.Convert.ToInt64(form2.dataGridView11[1, j].Value);
                         if (a > 9)
                         {
                         }
                         else
-                            k_blm[a] = (System.Convert.ToInt32(form2.dataGridView11[1, j].Value));
+                            k_blm[a] = System.Convert.ToInt32(form2.dataGridView11[1, j].Value);
                         a++;
                     }
                 }
@@ -276,12 +276,12 @@ namespace w_panel_opr
                     if (Convert.ToBoolean(form2.dataGridView12[0, j].Value) && form2.dataGridView12[1, j].Value != null)
                     {
                         k_blm_sayi = 1;
-                        bolum = (System.Convert.ToString(form2.dataGridView12[1, j].Value));
+                        bolum = System.Convert.ToString(form2.dataGridView12[1, j].Value);
                         if (a > 9)
                         {
                         }
                         else
-                            blm[a] = (System.Convert.ToString(form2.dataGridView12[1, j].Value));
+                            blm[a] = System.Convert.ToString(form2.dataGridView12[1, j].Value);
                         a++;
                     }
                 }
@@ -299,7 +299,7 @@ namespace w_panel_opr
                 {
                     if (Convert.ToBoolean(form2.dataGridView8[0, j].Value) && form2.dataGridView8[1, j].Value != null)
                     {
-                        g_kapi = (System.Convert.ToInt16(form2.dataGridView8[1, j].Value));
+                        g_kapi = System.Convert.ToInt16(form2.dataGridView8[1, j].Value);
                         using (SqlCeCommand cmd1 = new SqlCeCommand("SELECT giris_id,giris_rd,cikis_id,cikis_rd FROM kapi where kapi = @kapi ", con))
                         {
                             cmd1.Parameters.AddWithValue("@kapi", g_kapi);

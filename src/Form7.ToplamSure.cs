@@ -553,7 +553,7 @@ namespace w_panel_opr
                             k_number1 = k_number;
                             bitis = Convert.ToDateTime(r11[3]);
                             // Joins ad and soyad with a space.
-                            r_ad = Convert.ToString(r11[1] + " " + r11[2]);
+                            r_ad = r11[1] + " " + r11[2];
                             k_bas_tar = Convert.ToString(r11[4]);
                             k_bs_tr = Convert.ToString(r11[5]);
                             r_saat1 = 0;
@@ -589,7 +589,7 @@ namespace w_panel_opr
                             r_saat1 = 0;
                             k_number1 = k_number;
                             bitis = Convert.ToDateTime(r11[3]);
-                            r_ad = Convert.ToString(r11[1] + " " + r11[2]);
+                            r_ad = r11[1] + " " + r11[2];
                             k_bs_tr = Convert.ToString(r11[5]);
                             k_bas_tar = Convert.ToString(r11[4]);
                         }
