@@ -19,20 +19,20 @@ namespace w_panel_opr
             {
                 con.Open();
 
-                DateTime dt1 = form2.dateTimePicker3.Value;
-                DateTime dt2 = form2.dateTimePicker4.Value;
+                DateTime bastarih = form2.dateTimePicker3.Value;
+                DateTime bittarih = form2.dateTimePicker4.Value;
                 String k_bas_tar = "";
                 String k_bs_tr = "";
                 int count1 = 0;
                 Double top_satir99 = 0;
                 int c_start_hour = 0;
                 int c_end_hour = 0;
-                // Subtracting equal times gives a zero TimeSpan. ts2 accumulates a card's total,
-                // and ts1 holds one entry-to-exit span.
-                TimeSpan ts1 = Convert.ToDateTime("00:00", enGB) -
+                // Subtracting equal times gives a zero TimeSpan. toplam_sure accumulates a card's total,
+                // and sure holds one entry-to-exit span.
+                TimeSpan sure = Convert.ToDateTime("00:00", enGB) -
                                Convert.ToDateTime("00:00", enGB);
 
-                TimeSpan ts2 = Convert.ToDateTime("00:00", enGB) -
+                TimeSpan toplam_sure = Convert.ToDateTime("00:00", enGB) -
                                Convert.ToDateTime("00:00", enGB);
 
                 // Convert.ToDateTime on a time-only string gives midnight of the current date.
@@ -341,8 +341,8 @@ namespace w_panel_opr
                 gir_tarih = Convert.ToDateTime("00:00", enGB);
                 cik_tarih = Convert.ToDateTime("00:00", enGB);
                 c_durum = 1;
-                ts1 = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
-                ts2 = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
+                sure = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
+                toplam_sure = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
 
                 // Pairing depends on "order by kartno,tarih", which delivers each card's movements
                 // together and in time order. Both date bounds are inclusive. The terminal clause
@@ -355,8 +355,8 @@ namespace w_panel_opr
                                                        "and (gir_cik=1 or gir_cik=2) order by kartno,tarih", con))
                 {
                     cmd11.Parameters.AddWithValue("@kartno", kart_filtre);
-                    cmd11.Parameters.AddWithValue("@tarih1", dt1);
-                    cmd11.Parameters.AddWithValue("@tarih2", dt2);
+                    cmd11.Parameters.AddWithValue("@tarih1", bastarih);
+                    cmd11.Parameters.AddWithValue("@tarih2", bittarih);
                     cmd11.Parameters.AddWithValue("@k_id", terminal_filtre);
                     cmd11.Parameters.AddWithValue("@id1", term_id);
                     cmd11.Parameters.AddWithValue("@id2", term_id2);
@@ -576,15 +576,15 @@ namespace w_panel_opr
                             if (r_saat1 == 1)
                                 dataGridView6[4, count1].Value = "*****";
                             else
-                                dataGridView6[4, count1].Value = ts2.ToString();
+                                dataGridView6[4, count1].Value = toplam_sure.ToString();
 
                             count1++;
                             // sum1 counts the card rows written from this reader.
                             sum1 = sum1 + 1;
                             gir_tarih = Convert.ToDateTime("00:00", enGB);
                             cik_tarih = Convert.ToDateTime("00:00", enGB);
-                            ts1 = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
-                            ts2 = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
+                            sure = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
+                            toplam_sure = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
                             c_durum = 1;
                             r_saat1 = 0;
                             k_number1 = k_number;
@@ -631,9 +631,9 @@ namespace w_panel_opr
                                 cik_tarih = Convert.ToDateTime(r11[3]);
 
 
-                                ts1 = cik_tarih - gir_tarih;
+                                sure = cik_tarih - gir_tarih;
 
-                                ts2 = ts2 + ts1;
+                                toplam_sure = toplam_sure + sure;
 
                                 c_durum = 1;
                             }
@@ -661,7 +661,7 @@ namespace w_panel_opr
                         if (r_saat1 == 1)
                             dataGridView6[4, count1].Value = "*****";
                         else
-                            dataGridView6[4, count1].Value = ts2.ToString();
+                            dataGridView6[4, count1].Value = toplam_sure.ToString();
                         count1++;
                         sum1 = sum1 + 1;
                     }
