@@ -64,7 +64,7 @@ namespace w_panel_opr
                 Int64 toplam_kredi = 0;
                 double k_müsteh = 0;
                 double toplam_müsteh = 0;
-                int y = 0;
+                int satir = 0;
                 string yemek_kod = "00000";
                 // This value is set here but never read later in the method.
                 switch (form2.textBox32.Text)
@@ -519,22 +519,22 @@ namespace w_panel_opr
                     cmd.Parameters.AddWithValue("@k_blm9", blm[8]);
                     cmd.Parameters.AddWithValue("@k_blm10", blm[9]);
 
-                    // y starts at 0 and is used as the row index right after Rows.Add. This
+                    // satir starts at 0 and is used as the row index right after Rows.Add. This
                     // assumes dataGridView21 is empty when the method starts. Leftover rows would
                     // make each new value overwrite an earlier row.
                     using (SqlCeDataReader reader = cmd.ExecuteReader())
                     while (reader.Read())
                     {
                         dataGridView21.Rows.Add();
-                        dataGridView21[0, y].Value = (reader[0]);
+                        dataGridView21[0, satir].Value = reader[0];
                         // Name and surname are joined with a space. A null column converts to an
                         // empty string, so a missing surname leaves a trailing space.
-                        dataGridView21[1, y].Value = (System.Convert.ToString(reader[1]) + " " + System.Convert.ToString(reader[2]));
-                        dataGridView21[2, y].Value = (reader[3]);
+                        dataGridView21[1, satir].Value = System.Convert.ToString(reader[1]) + " " + System.Convert.ToString(reader[2]);
+                        dataGridView21[2, satir].Value = reader[3];
                         // This is a running total of the per-card counts. For cards with 3 and 5
                         // passages it reaches 8, and that sum is the figure shown in label39.
                         k_kredi += System.Convert.ToInt64(reader[3]);
-                        y++;
+                        satir++;
                     }
                     toplam_kredi += (k_kredi);
                     // k_müsteh is never changed after being set to 0, so this total always stays

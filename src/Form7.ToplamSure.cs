@@ -23,7 +23,7 @@ namespace w_panel_opr
                 DateTime bittarih = form2.dateTimePicker4.Value;
                 String k_bas_tar = "";
                 String k_bs_tr = "";
-                int count1 = 0;
+                int satir = 0;
                 Double top_satir99 = 0;
                 int c_start_hour = 0;
                 int c_end_hour = 0;
@@ -89,8 +89,8 @@ namespace w_panel_opr
                 // One character per terminal number from 0 to 255, the byte a pass record carries.
                 // A '1' marks a checked terminal.
                 char[] secili_terminal = new string('0', 256).ToCharArray();
-                count1 = 0;
-                Double sum1 = 0;
+                satir = 0;
+                Double kayit_sayisi = 0;
 
                 int terminal_filtre = 0;
                 Int64 k_number1 = 0;
@@ -336,8 +336,8 @@ namespace w_panel_opr
                 }
 
                 // Reset before reading so the first card starts from zero with an entry expected.
-                count1 = 0;
-                sum1 = 0;
+                satir = 0;
+                kayit_sayisi = 0;
                 gir_tarih = Convert.ToDateTime("00:00", enGB);
                 cik_tarih = Convert.ToDateTime("00:00", enGB);
                 c_durum = 1;
@@ -549,7 +549,7 @@ namespace w_panel_opr
                         if (ilk_satir_okundu == 0)
                         {
                             ilk_satir_okundu = 1;
-                            count1 = 0;
+                            satir = 0;
                             k_number1 = k_number;
                             bitis = Convert.ToDateTime(r11[3]);
                             // Joins ad and soyad with a space.
@@ -562,25 +562,25 @@ namespace w_panel_opr
                         }
                         // A new kartno means the previous card's rows are finished. Its row is
                         // written first, and only then are the totals and state reset for the new
-                        // card. count1 is the index of the row just added, and it lines up only
+                        // card. satir is the index of the row just added, and it lines up only
                         // while dataGridView6 starts with no rows.
                         if (k_number1 != k_number)
                         {
                             dataGridView6.Rows.Add();
-                            dataGridView6[0, count1].Value = r_ad;
-                            dataGridView6[1, count1].Value = k_number1.ToString();
-                            dataGridView6[2, count1].Value = k_bs_tr;
-                            dataGridView6[3, count1].Value = k_bas_tar;
+                            dataGridView6[0, satir].Value = r_ad;
+                            dataGridView6[1, satir].Value = k_number1.ToString();
+                            dataGridView6[2, satir].Value = k_bs_tr;
+                            dataGridView6[3, satir].Value = k_bas_tar;
                             // TimeSpan.ToString gives hh:mm:ss and adds a day part once the total
                             // reaches 24 hours, so 30 hours shows as 1.06:00:00.
                             if (r_saat1 == 1)
-                                dataGridView6[4, count1].Value = "*****";
+                                dataGridView6[4, satir].Value = "*****";
                             else
-                                dataGridView6[4, count1].Value = toplam_sure.ToString();
+                                dataGridView6[4, satir].Value = toplam_sure.ToString();
 
-                            count1++;
-                            // sum1 counts the card rows written from this reader.
-                            sum1 = sum1 + 1;
+                            satir++;
+                            // kayit_sayisi counts the card rows written from this reader.
+                            kayit_sayisi = kayit_sayisi + 1;
                             gir_tarih = Convert.ToDateTime("00:00", enGB);
                             cik_tarih = Convert.ToDateTime("00:00", enGB);
                             sure = Convert.ToDateTime("00:00", enGB) - Convert.ToDateTime("00:00", enGB);
@@ -654,20 +654,20 @@ namespace w_panel_opr
                     if (k_number1 != 0)
                     {
                         dataGridView6.Rows.Add();
-                        dataGridView6[0, count1].Value = r_ad;
-                        dataGridView6[1, count1].Value = k_number1.ToString();
-                        dataGridView6[2, count1].Value = k_bs_tr;
-                        dataGridView6[3, count1].Value = k_bas_tar;
+                        dataGridView6[0, satir].Value = r_ad;
+                        dataGridView6[1, satir].Value = k_number1.ToString();
+                        dataGridView6[2, satir].Value = k_bs_tr;
+                        dataGridView6[3, satir].Value = k_bas_tar;
                         if (r_saat1 == 1)
-                            dataGridView6[4, count1].Value = "*****";
+                            dataGridView6[4, satir].Value = "*****";
                         else
-                            dataGridView6[4, count1].Value = toplam_sure.ToString();
-                        count1++;
-                        sum1 = sum1 + 1;
+                            dataGridView6[4, satir].Value = toplam_sure.ToString();
+                        satir++;
+                        kayit_sayisi = kayit_sayisi + 1;
                     }
                     // top_satir99 ends up as the number of card rows written. It feeds the count
                     // label and the empty-result notice.
-                    top_satir99 = top_satir99 + sum1;
+                    top_satir99 = top_satir99 + kayit_sayisi;
                 }
                 con.Close();
                 label39.Text = lang265 + " : " + top_satir99;
