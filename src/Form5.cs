@@ -359,12 +359,12 @@ namespace w_panel_opr
                 System.Drawing.Brush myBrush = Brushes.White;
                 // The text is read from the sender, so the same handler works for any list it is
                 // attached to.
-                string tmp = System.Convert.ToString(((ListBox)sender).Items[e.Index].ToString());
-                if (tmp.Contains(lang385))
+                string metin = ((ListBox)sender).Items[e.Index].ToString();
+                if (metin.Contains(lang385))
                 {
                     myBrush = System.Drawing.Brushes.Red;
                 }
-                else if (tmp.Contains(lang315))
+                else if (metin.Contains(lang315))
                 {
                     myBrush = System.Drawing.Brushes.Red;
                 }
@@ -391,16 +391,16 @@ namespace w_panel_opr
             {
                 e.DrawBackground();
                 System.Drawing.Brush myBrush = Brushes.Black;
-                string tmp = System.Convert.ToString(((ListBox)sender).Items[e.Index].ToString());
-                if (tmp.Contains(lang388))
+                string metin = ((ListBox)sender).Items[e.Index].ToString();
+                if (metin.Contains(lang388))
                 {
                     myBrush = System.Drawing.Brushes.Red;
                 }
-                else if (tmp.Contains(lang385))
+                else if (metin.Contains(lang385))
                 {
                     myBrush = System.Drawing.Brushes.Red;
                 }
-                else if (tmp.Contains(lang315))
+                else if (metin.Contains(lang315))
                 {
                     myBrush = System.Drawing.Brushes.Red;
                 }
