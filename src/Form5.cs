@@ -424,32 +424,32 @@ namespace w_panel_opr
             // 4 and 5 are joined for column 4, 6 starts with 'S' or not, 7 is "0" or other, 8 is
             // the type code, 9 is the filter value and 10 is the last column. A shorter reply
             // throws IndexOutOfRange, and the caller's catch swallows it.
-            string[] tmp = ((string)o).Split('\n');
-            string indx = tmp[1].Trim();
-            string ser = "";
+            string[] satirlar = ((string)o).Split('\n');
+            string deger = satirlar[1].Trim();
+            string adres = "";
             int i = 0;
-            int tamam, sayac;
+            int satir, sayac;
             // RowCount includes the grid's blank new-row line, so the last real row is RowCount -
             // 2.
             sayac = dataGridView1.RowCount - 1;
 
-            if (indx == "PARITE")
+            if (deger == "PARITE")
             {
                 // A panel that answers again is skipped by its address, so repeated broadcasts do
                 // not add duplicate rows.
-                for (tamam = 0; tamam < sayac; tamam++)
+                for (satir = 0; satir < sayac; satir++)
                 {
-                    ser = System.Convert.ToString(dataGridView1[0, tamam].Value);
-                    if (tmp[0] == ser)
+                    adres = System.Convert.ToString(dataGridView1[0, satir].Value);
+                    if (satirlar[0] == adres)
                         return;
                 }
-                indx = tmp[2].Trim();
+                deger = satirlar[2].Trim();
                 int ofs = 1;
-                indx = tmp[8+ofs].Trim();
+                deger = satirlar[8+ofs].Trim();
                 // One or two spaces in the filter box count as no filter. With any other non-empty
                 // text, only panels whose line 9 matches it exactly are listed.
                 if (textBox1.Text == " " || textBox1.Text == "  ") textBox1.Text = "";
-                if (textBox1.Text != "" && textBox1.Text != indx) return;
+                if (textBox1.Text != "" && textBox1.Text != deger) return;
 
                 listView1.Items.Add(new ListViewItem(((string)o).Split('\n')));
                 // The row that is about to be added takes the index of the old blank row. For
@@ -458,50 +458,50 @@ namespace w_panel_opr
                 i = dataGridView1.RowCount - 1;
                 dataGridView1.Rows.Add(1);
 
-                indx = tmp[0].Trim();
-                dataGridView1[0, i].Value = indx;
+                deger = satirlar[0].Trim();
+                dataGridView1[0, i].Value = deger;
                 if (ofs == 1)
                 {
-                    indx = tmp[1 + ofs].Trim();
-                    int tmp18 = 0;
+                    deger = satirlar[1 + ofs].Trim();
+                    int port_no = 0;
                     // A port that is not a number reads as 0.
-                    int.TryParse(indx, out tmp18);
+                    int.TryParse(deger, out port_no);
                     // Ports outside 9747..9757 fall back to 9747. For example, 9750 is kept and
                     // 8080 becomes 9747.
-                    if (tmp18<9747 || tmp18>9757) indx = "9747"; else indx = System.Convert.ToString(tmp18);
-                    dataGridView1[1, i].Value = indx;
+                    if (port_no<9747 || port_no>9757) deger = "9747"; else deger = System.Convert.ToString(port_no);
+                    dataGridView1[1, i].Value = deger;
                 }
                 else
                 {
                     dataGridView1[1, i].Value = 9747;
                 }
-                indx = tmp[1 + 0].Trim();
-                dataGridView1[2, i].Value = indx;
-                indx = tmp[2 + ofs].Trim();
-                dataGridView1[3, i].Value = indx;
+                deger = satirlar[1 + 0].Trim();
+                dataGridView1[2, i].Value = deger;
+                deger = satirlar[2 + ofs].Trim();
+                dataGridView1[3, i].Value = deger;
                 // The ID and the next field are joined with a single space. The database check
                 // later splits on that first space, so column 4 must keep this "id rest" shape.
-                indx = System.Convert.ToString(tmp[3 + ofs].Trim()) + " " + System.Convert.ToString(tmp[4 + ofs].Trim());
-                dataGridView1[4, i].Value = indx;
-                indx = tmp[5 + ofs].Trim();
+                deger = System.Convert.ToString(satirlar[3 + ofs].Trim()) + " " + System.Convert.ToString(satirlar[4 + ofs].Trim());
+                dataGridView1[4, i].Value = deger;
+                deger = satirlar[5 + ofs].Trim();
                 // Only the first character decides the status. An empty line 6 counts as not
                 // ready.
-                indx = (indx + " ").Substring(0, 1);
-                char tmp3 = System.Convert.ToChar(indx);
-                if (tmp3 == 'S')
+                deger = (deger + " ").Substring(0, 1);
+                char durum = System.Convert.ToChar(deger);
+                if (durum == 'S')
                 {
-                    indx = lang442;
+                    deger = lang442;
                     dataGridView1[5, i].Value = Properties.Resources.checked__1_;
                 }
                 else
                 {
-                    indx = lang443;
+                    deger = lang443;
                     dataGridView1[5, i].Value = Properties.Resources.question;
                 }
                 dataGridView1[6, i].Value = "LAN";
-                dataGridView1[7, i].Value = indx;
-                indx = tmp[6 + ofs].Trim();
-                if (indx == "0")
+                dataGridView1[7, i].Value = deger;
+                deger = satirlar[6 + ofs].Trim();
+                if (deger == "0")
                 {
                     dataGridView1[8, i].Value = "H";
                 }
@@ -512,16 +512,16 @@ namespace w_panel_opr
                 // Codes 1 to 3 map to their own localized type names, and anything else maps to
                 // the fallback name. The database lookup matches on this localized text, so the
                 // stored tur values must use the same wording.
-                indx = tmp[7 + ofs].Trim();
-                if (indx == "1")
+                deger = satirlar[7 + ofs].Trim();
+                if (deger == "1")
                 {
                     dataGridView1[9, i].Value = lang444;
                 }
-                else if (indx == "2")
+                else if (deger == "2")
                 {
                     dataGridView1[9, i].Value = lang445;
                 }
-                else if (indx == "3")
+                else if (deger == "3")
                 {
                     dataGridView1[9, i].Value = lang446;
                 }
@@ -529,12 +529,12 @@ namespace w_panel_opr
                 {
                     dataGridView1[9, i].Value = lang447;
                 }
-                indx = tmp[8 + ofs].Trim();
-                dataGridView1[10, i].Value = indx;
-                indx = tmp[9 + ofs].Trim();
-                dataGridView1[11, i].Value = indx;
+                deger = satirlar[8 + ofs].Trim();
+                dataGridView1[10, i].Value = deger;
+                deger = satirlar[9 + ofs].Trim();
+                dataGridView1[11, i].Value = deger;
 
-                string tmp2 = "";
+                string id_ad = "";
                 using (SqlCeConnection conn1 = new SqlCeConnection(conString))
                 {
                     conn1.Open();
@@ -545,24 +545,24 @@ namespace w_panel_opr
                     }
                     else
                     {
-                        tmp2 = System.Convert.ToString(dataGridView1[4, i].Value);
-                        int ind = tmp2.IndexOf(" ");
+                        id_ad = System.Convert.ToString(dataGridView1[4, i].Value);
+                        int boslukyeri = id_ad.IndexOf(" ");
                         // The text before the first space becomes the numeric ID. It must fit
                         // ToInt16, or the lookup throws.
-                        string asd = tmp2.Substring(0, ind);
-                        string qwe = tmp2.Substring(ind + 1);
+                        string panel_id = id_ad.Substring(0, boslukyeri);
+                        string panel_ad = id_ad.Substring(boslukyeri + 1);
                         using (SqlCeCommand cmd = new SqlCeCommand("SELECT id_no,ip_no,tur FROM ipler where id_no=@id_no and ip_no=@ip_no and tur=@tur", conn1))
                         {
-                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(asd)));
+                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(panel_id)));
                             cmd.Parameters.AddWithValue("@ip_no", System.Convert.ToString(dataGridView1[0, i].Value));
                             cmd.Parameters.AddWithValue("@tur", System.Convert.ToString(dataGridView1[9, i].Value));
                             SqlCeDataReader reader = cmd.ExecuteReader();
-                            int counter1 = 0;
+                            int bulundu = 0;
                             try
                             {
                                 while (reader.Read())
                                 {
-                                    counter1 = 1;
+                                    bulundu = 1;
                                 }
                             }
                             catch { }
@@ -570,7 +570,7 @@ namespace w_panel_opr
                             // Finding no row with this ID, address and type together means the
                             // panel is not registered, and the user is warned once for each new
                             // discovery.
-                            if (counter1 == 0)
+                            if (bulundu == 0)
                             {
                                 MessageBox.Show(System.Convert.ToString(dataGridView1[0, i].Value)+" "+lang293); //Kontrol ediş
                             }
@@ -586,7 +586,7 @@ namespace w_panel_opr
         /// </summary>
         private void liste_bak()
         {
-            string tmp2 = "";
+            string id_ad = "";
             using (SqlCeConnection conn1 = new SqlCeConnection(conString))
             {
                 conn1.Open();
@@ -599,27 +599,27 @@ namespace w_panel_opr
                     }
                     else
                     {
-                        tmp2 = System.Convert.ToString(dataGridView1[4, i].Value);
-                        int ind = tmp2.IndexOf(" ");
-                        string asd = tmp2.Substring(0, ind);
-                        string qwe = tmp2.Substring(ind + 1);
+                        id_ad = System.Convert.ToString(dataGridView1[4, i].Value);
+                        int boslukyeri = id_ad.IndexOf(" ");
+                        string panel_id = id_ad.Substring(0, boslukyeri);
+                        string panel_ad = id_ad.Substring(boslukyeri + 1);
                         using (SqlCeCommand cmd = new SqlCeCommand("SELECT id_no,ip_no,tur FROM ipler where id_no=@id_no and ip_no=@ip_no and tur=@tur", conn1))
                         {
-                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(asd)));
+                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(panel_id)));
                             cmd.Parameters.AddWithValue("@ip_no", System.Convert.ToString(dataGridView1[0, i].Value));
                             cmd.Parameters.AddWithValue("@tur", System.Convert.ToString(dataGridView1[9, i].Value));
                             SqlCeDataReader reader = cmd.ExecuteReader();
-                            int counter1 = 0;
+                            int bulundu = 0;
                             try
                             {
                                 while (reader.Read())
                                 {
-                                    counter1 = 1;
+                                    bulundu = 1;
                                 }
                             }
                             catch { }
                             reader.Close();
-                            if (counter1 == 0)
+                            if (bulundu == 0)
                             {
                                 MessageBox.Show(System.Convert.ToString(dataGridView1[0, i].Value) + " " + lang293); //Kontrol ediş
                             }
@@ -637,13 +637,13 @@ namespace w_panel_opr
         public void AddDiscoveryEntry1111(object o) // This function adds the entries received to the device files list.
 		{
             listView2.Items.Clear();
-            string[] tmp = ((string)o).Split('\n');
-            string indx = tmp[1].Trim();
-            indx = tmp[0].Trim();
-            if (textBox5.Text + "." + textBox37.Text + "." + textBox38.Text + "." + textBox39.Text == indx)
+            string[] satirlar = ((string)o).Split('\n');
+            string deger = satirlar[1].Trim();
+            deger = satirlar[0].Trim();
+            if (textBox5.Text + "." + textBox37.Text + "." + textBox38.Text + "." + textBox39.Text == deger)
             {
-                indx = tmp[1].Trim();
-                textBox62.Text = indx.Substring(10);
+                deger = satirlar[1].Trim();
+                textBox62.Text = deger.Substring(10);
             }
         }
 
