@@ -481,7 +481,7 @@ namespace w_panel_opr
                 dataGridView1[3, i].Value = deger;
                 // The ID and the next field are joined with a single space. The database check
                 // later splits on that first space, so column 4 must keep this "id rest" shape.
-                deger = System.Convert.ToString(satirlar[3 + ofs].Trim()) + " " + System.Convert.ToString(satirlar[4 + ofs].Trim());
+                deger = satirlar[3 + ofs].Trim() + " " + satirlar[4 + ofs].Trim();
                 dataGridView1[4, i].Value = deger;
                 deger = satirlar[5 + ofs].Trim();
                 // Only the first character decides the status. An empty line 6 counts as not
@@ -550,10 +550,9 @@ namespace w_panel_opr
                         // The text before the first space becomes the numeric ID. It must fit
                         // ToInt16, or the lookup throws.
                         string panel_id = id_ad.Substring(0, boslukyeri);
-                        string panel_ad = id_ad.Substring(boslukyeri + 1);
                         using (SqlCeCommand cmd = new SqlCeCommand("SELECT id_no,ip_no,tur FROM ipler where id_no=@id_no and ip_no=@ip_no and tur=@tur", conn1))
                         {
-                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(panel_id)));
+                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(panel_id));
                             cmd.Parameters.AddWithValue("@ip_no", System.Convert.ToString(dataGridView1[0, i].Value));
                             cmd.Parameters.AddWithValue("@tur", System.Convert.ToString(dataGridView1[9, i].Value));
                             SqlCeDataReader reader = cmd.ExecuteReader();
@@ -602,10 +601,9 @@ namespace w_panel_opr
                         id_ad = System.Convert.ToString(dataGridView1[4, i].Value);
                         int boslukyeri = id_ad.IndexOf(" ");
                         string panel_id = id_ad.Substring(0, boslukyeri);
-                        string panel_ad = id_ad.Substring(boslukyeri + 1);
                         using (SqlCeCommand cmd = new SqlCeCommand("SELECT id_no,ip_no,tur FROM ipler where id_no=@id_no and ip_no=@ip_no and tur=@tur", conn1))
                         {
-                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(System.Convert.ToString(panel_id)));
+                            cmd.Parameters.AddWithValue("@id_no", System.Convert.ToInt16(panel_id));
                             cmd.Parameters.AddWithValue("@ip_no", System.Convert.ToString(dataGridView1[0, i].Value));
                             cmd.Parameters.AddWithValue("@tur", System.Convert.ToString(dataGridView1[9, i].Value));
                             SqlCeDataReader reader = cmd.ExecuteReader();
