@@ -407,7 +407,6 @@ namespace w_panel_opr
                     return;
                 }
                 string str2 = textBox13.Text;
-                str2=textBox13.Text;
                 // Byte 1 selects which window slot is written. The five time boxes use 0, 4, 8, 12
                 // and 16, and every other byte of the frame is built the same way.
                 ethtx9[1] = 0;
@@ -479,7 +478,6 @@ namespace w_panel_opr
                     return;
                 }
                 string str2 = textBox14.Text;
-                str2=textBox14.Text;
                 ethtx9[1] = 4;
                 ethtx9[0] = 17;
                 bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
@@ -544,7 +542,6 @@ namespace w_panel_opr
                     return;
                 }
                 string str2 = textBox15.Text;
-                str2=textBox15.Text;
                 ethtx9[1] = 8;
                 ethtx9[0] = 17;
                 bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
@@ -609,7 +606,6 @@ namespace w_panel_opr
                     return;
                 }
                 string str2 = textBox16.Text;
-                str2=textBox16.Text;
                 ethtx9[1] = 12;
                 ethtx9[0] = 17;
                 bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
@@ -674,7 +670,6 @@ namespace w_panel_opr
                     return;
                 }
                 string str2 = textBox17.Text;
-                str2=textBox17.Text;
                 ethtx9[1] = 16;
                 ethtx9[0] = 17;
                 bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
