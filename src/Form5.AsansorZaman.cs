@@ -406,7 +406,7 @@ namespace w_panel_opr
                     tusaktif = 0;
                     return;
                 }
-                string str2 = textBox13.Text;
+                string aralik = textBox13.Text;
                 // Byte 1 selects which window slot is written. The five time boxes use 0, 4, 8, 12
                 // and 16, and every other byte of the frame is built the same way.
                 ethtx9[1] = 0;
@@ -415,10 +415,10 @@ namespace w_panel_opr
                 // start hour, start minute, end hour and end minute. For "08:30-17:45" the bytes
                 // are 8, 30, 17, 45. A position that does not hold a number is refused below,
                 // like an out-of-range one.
-                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
-                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
-                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
-                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                bool sayilar = byte.TryParse(aralik.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(aralik.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(aralik.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(aralik.Substring(9, 2), out ethtx9[5]);
                 // Besides the numbers, this test covers the 0-23 hour and 0-59 minute ranges. It
                 // does not require the end time to come after the start time.
                 if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
@@ -477,13 +477,13 @@ namespace w_panel_opr
                     tusaktif = 0;
                     return;
                 }
-                string str2 = textBox14.Text;
+                string aralik = textBox14.Text;
                 ethtx9[1] = 4;
                 ethtx9[0] = 17;
-                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
-                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
-                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
-                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                bool sayilar = byte.TryParse(aralik.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(aralik.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(aralik.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(aralik.Substring(9, 2), out ethtx9[5]);
                 if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
@@ -541,13 +541,13 @@ namespace w_panel_opr
                     tusaktif = 0;
                     return;
                 }
-                string str2 = textBox15.Text;
+                string aralik = textBox15.Text;
                 ethtx9[1] = 8;
                 ethtx9[0] = 17;
-                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
-                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
-                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
-                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                bool sayilar = byte.TryParse(aralik.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(aralik.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(aralik.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(aralik.Substring(9, 2), out ethtx9[5]);
                 if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
@@ -605,13 +605,13 @@ namespace w_panel_opr
                     tusaktif = 0;
                     return;
                 }
-                string str2 = textBox16.Text;
+                string aralik = textBox16.Text;
                 ethtx9[1] = 12;
                 ethtx9[0] = 17;
-                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
-                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
-                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
-                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                bool sayilar = byte.TryParse(aralik.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(aralik.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(aralik.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(aralik.Substring(9, 2), out ethtx9[5]);
                 if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
@@ -669,13 +669,13 @@ namespace w_panel_opr
                     tusaktif = 0;
                     return;
                 }
-                string str2 = textBox17.Text;
+                string aralik = textBox17.Text;
                 ethtx9[1] = 16;
                 ethtx9[0] = 17;
-                bool sayilar = byte.TryParse(str2.Substring(0, 2), out ethtx9[2]);
-                sayilar &= byte.TryParse(str2.Substring(3, 2), out ethtx9[3]);
-                sayilar &= byte.TryParse(str2.Substring(6, 2), out ethtx9[4]);
-                sayilar &= byte.TryParse(str2.Substring(9, 2), out ethtx9[5]);
+                bool sayilar = byte.TryParse(aralik.Substring(0, 2), out ethtx9[2]);
+                sayilar &= byte.TryParse(aralik.Substring(3, 2), out ethtx9[3]);
+                sayilar &= byte.TryParse(aralik.Substring(6, 2), out ethtx9[4]);
+                sayilar &= byte.TryParse(aralik.Substring(9, 2), out ethtx9[5]);
                 if (!sayilar || ethtx9[2] > 23 || ethtx9[3] > 59 || ethtx9[4] > 23 || ethtx9[5] > 59)
                 {
                     rchmesaj.Text = lang334;
