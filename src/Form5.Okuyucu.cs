@@ -34,16 +34,16 @@ namespace w_panel_opr
 
         private void shappedButton13_Click(object sender, EventArgs e)
         {
-            int tekrar = 1;
+            int i;
             // This runs before the buffer is cleared, so anything it leaves in bytes 0 to 125 is
             // wiped. Bytes 126 and 127 are overwritten later.
             reader_yaz_8();
             // This clears payload bytes 0 to 125 before anything else. Several fields below are
             // only ever added to or set when a box is checked. Without this clear, a value from
             // the previous send would stay in the packet.
-            for (tekrar = 0; tekrar < 126; tekrar++)
+            for (i = 0; i < 126; i++)
             {
-                ethtx128[tekrar] = 0;
+                ethtx128[i] = 0;
             }
             // Bytes 0 and 1 form the fixed command header. They count toward the checksum like any
             // other payload byte.
