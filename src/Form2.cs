@@ -757,15 +757,15 @@ namespace w_panel_opr
 							{
 								this.ethtx511[j] = 0;
 							}
-							byte chksum = 0;
+							byte toplam = 0;
 							// The checksum is the byte sum of bytes 0 to 508, and byte addition
 							// wraps modulo 256. Example: 136 + 33 alone gives 169. Byte 510 is the
 							// fixed end marker 255.
 							for (int j = 0; j < 509; j++)
 							{
-								chksum += this.ethtx511[j];
+								toplam += this.ethtx511[j];
 							}
-							this.ethtx511[509] = chksum;
+							this.ethtx511[509] = toplam;
 							this.ethtx511[510] = 255;
 							// Only a first reply byte of 49 counts as deleted. Any other value is
 							// logged with lang154 and counted as a failure.
@@ -910,12 +910,12 @@ namespace w_panel_opr
 							{
 								this.ethtx511[j] = 0;
 							}
-							byte chksum = 0;
+							byte toplam = 0;
 							for (int j = 0; j < 509; j++)
 							{
-								chksum += this.ethtx511[j];
+								toplam += this.ethtx511[j];
 							}
-							this.ethtx511[509] = chksum;
+							this.ethtx511[509] = toplam;
 							this.ethtx511[510] = 255;
 							this.no(7);
 							if (this.bytes[0] == 49)
@@ -1065,12 +1065,12 @@ namespace w_panel_opr
 							{
 								this.ethtx511[j] = 0;
 							}
-							byte chksum = 0;
+							byte toplam = 0;
 							for (int j = 0; j < 509; j++)
 							{
-								chksum += this.ethtx511[j];
+								toplam += this.ethtx511[j];
 							}
-							this.ethtx511[509] = chksum;
+							this.ethtx511[509] = toplam;
 							this.ethtx511[510] = 255;
 							this.no(7);
 							if (this.bytes[0] == 49)

@@ -1197,15 +1197,15 @@ namespace w_panel_opr
             {
                 ethtx128[75] = 0;
             }
-            Byte chksum = 0;
+            Byte toplam = 0;
             // The checksum is the byte-wise sum of bytes 0 to 125, wrapped to 8 bits by the byte
             // cast. For example, if only bytes 0 = 26, 1 = 1 and 2 = 255 are non-zero, the sum is
             // 282, which wraps to 26. Any byte changed after this loop is not covered, so all
             // payload writes must come before it.
-            for (int j = 0; j < 126; j++) chksum = (byte)(chksum + ethtx128[j]);
+            for (int j = 0; j < 126; j++) toplam = (byte)(toplam + ethtx128[j]);
             // Byte 126 holds the checksum and byte 127 the end marker. Both sit outside the
             // cleared and summed range, so growing the payload past 125 would overwrite them.
-            ethtx128[126] = chksum;//kontrol
+            ethtx128[126] = toplam;//kontrol
             ethtx128[127] = 255;//son
             // The packet is handed to no(3). The result is then judged only by the first byte of
             // bytes, compared with 49. Any other value is reported as failure.
