@@ -433,7 +433,6 @@ namespace w_panel_opr
 					{
 						kart_hex = "0" + kart_hex;
 					}
-					byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
 					byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
 					byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
 					byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
@@ -567,7 +566,6 @@ namespace w_panel_opr
 				{
 					kart_hex = "0" + kart_hex;
 				}
-				byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
 				byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
 				byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
 				byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
@@ -731,16 +729,15 @@ namespace w_panel_opr
 							this.progressBar1.Value = 0;
 							// The card number must be decimal digits, or Convert.ToInt64 throws
 							// out of this method. It is written as hex and padded to 10 digits,
-							// giving five bytes kart4..kart0 with kart4 the highest. Example: 1234567 is
-							// 0x12D687, padded to "000012d687", so kart4=00 kart3=00 kart2=12 kart1=D6 kart0=87.
-							// Bytes 2 to 5 are sent lowest first (87 D6 12 00), and kart4 is not sent.
+							// and its low four bytes kart3..kart0 are read. Example: 1234567 is
+							// 0x12D687, padded to "000012d687", so kart3=00 kart2=12 kart1=D6 kart0=87.
+							// Bytes 2 to 5 are sent lowest first (87 D6 12 00); the highest byte is not sent.
 							long kartno = Convert.ToInt64(this.textBox1.Text);
 							string kart_hex = string.Format("{0:x}", kartno);
 							while (kart_hex.Length < 10)
 							{
 								kart_hex = "0" + kart_hex;
 							}
-							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
 							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
 							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
 							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
@@ -895,7 +892,6 @@ namespace w_panel_opr
 							{
 								kart_hex = "0" + kart_hex;
 							}
-							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
 							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
 							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
 							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
@@ -1050,7 +1046,6 @@ namespace w_panel_opr
 							{
 								kart_hex = "0" + kart_hex;
 							}
-							byte kart4 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(0, 2), 16));
 							byte kart3 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(2, 2), 16));
 							byte kart2 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(4, 2), 16));
 							byte kart1 = Convert.ToByte(Convert.ToInt16(kart_hex.Substring(6, 2), 16));
